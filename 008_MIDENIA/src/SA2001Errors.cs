@@ -1,0 +1,46 @@
+namespace MIDENIA
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("3763106C-A009-42C1-BB77-60D109AB0B22")]
+    public enum SA2001Errors
+    {
+        SAERR_UNKNOWNERROR = -1,
+        /// <summary>
+        /// -2147221504 is 0x80040000 as a signed int.
+        /// </summary>
+        SAERR_SA20001_ERROR_BASE = -2147221504,
+        SAERR_INVALIDTOOLBAREXTENSION = 0x2017,
+        SAERR_SANOTRUNNING = 0x400,
+        SAERR_OBJECTNOTFOUND = 0x401,
+        SAERR_SA20001_IMF_ERROR = 0x1000,
+        /// <summary>
+        /// The implicit members count up from 0x2000, so SAERR_TOOLNOTFOUND is 0x2016.
+        /// SAERR_INVALIDTOOLBAREXTENSION at 0x2017 follows directly after it without a collision.
+        /// </summary>
+        SAERR_REQUIREDPROPERTYABSENT = 0x2000,
+        SAERR_ENUMVARIANTERROR,
+        SAERR_INVALIDOBJECT,
+        SAERR_BADDDID,
+        SAERR_NOTIMPLEMENTED,
+        SAERR_OBJECTDOESNOTEXIST,
+        SAERR_DIAGRAMNOTOPEN,
+        SAERR_DIAGRAMOPEN,
+        SAERR_SYMBOLHASNODIAGRAM,
+        SAERR_DIAGRAMNOTSAME,
+        SAERR_INVALIDCLASS,
+        SAERR_TOOMANYOBJECTS,
+        SAERR_INVALIDPROPERTY,
+        SAERR_OBJECTISLOCKED,
+        SAERR_OPENEDASREADONLY,
+        SAERR_INVALIDTYPE,
+        SAERR_INVALIDNAME,
+        SAERR_TOOMANYARGUMENTS,
+        SAERR_MATRIXERROR,
+        SAERR_MENUTOOLNOTFOUND,
+        SAERR_UNABLETOLOCKALLITEMS,
+        SAERR_OBJECTISBEINGEDITED,
+        SAERR_TOOLNOTFOUND
+    }
+}
