@@ -12,179 +12,128 @@ namespace MIDENIA {
     [TypeLibType(4304)]
     public interface _Symbol {
         
-        [DispId(1745027101)]
-        bool ArrowAtEnd {
             [DispId(1745027101)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            bool get_ArrowAtEnd();
             [DispId(1745027101)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_ArrowAtEnd([In] [Out] ref bool p0);
 
-        [DispId(1745027100)]
-        bool ArrowAtStart {
             [DispId(1745027100)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            bool get_ArrowAtStart();
             [DispId(1745027100)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_ArrowAtStart([In] [Out] ref bool p0);
 
         /// <summary>
         /// Colors are OLE_COLOR values carried as uint, not System.Drawing.Color; use
         /// ColorTranslator.ToOle and FromOle to convert.
         /// </summary>
-        [DispId(1745027094)]
-        uint FillColor {
             [DispId(1745027094)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            uint get_FillColor();
             [DispId(1745027094)]
-            [param: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_FillColor([In] [Out] [ComAliasName("stdole.OLE_COLOR")] ref uint p0);
 
-        [DispId(1745027093)]
-        uint FontColor {
             [DispId(1745027093)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            uint get_FontColor();
             [DispId(1745027093)]
-            [param: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_FontColor([In] [Out] [ComAliasName("stdole.OLE_COLOR")] ref uint p0);
 
-        [DispId(1745027092)]
-        SymLineCardinality FromCardinality {
             [DispId(1745027092)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            SymLineCardinality get_FromCardinality();
             [DispId(1745027092)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_FromCardinality([In] [Out] ref SymLineCardinality p0);
 
-        [DispId(1745027089)]
-        SymLineStyle LineStyle {
             [DispId(1745027089)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            SymLineStyle get_LineStyle();
             [DispId(1745027089)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_LineStyle([In] [Out] ref SymLineStyle p0);
 
-        [DispId(1745027086)]
-        uint PenColor {
             [DispId(1745027086)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            uint get_PenColor();
             [DispId(1745027086)]
-            [param: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_PenColor([In] [Out] [ComAliasName("stdole.OLE_COLOR")] ref uint p0);
 
-        [DispId(1745027085)]
-        SymPenStyle PenStyle {
             [DispId(1745027085)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            SymPenStyle get_PenStyle();
             [DispId(1745027085)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_PenStyle([In] [Out] ref SymPenStyle p0);
 
-        [DispId(1745027082)]
-        bool Selected {
             [DispId(1745027082)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            bool get_Selected();
             [DispId(1745027082)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_Selected([In] [Out] ref bool p0);
 
-        [DispId(1745027081)]
-        SymLineCardinality ToCardinality {
             [DispId(1745027081)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            SymLineCardinality get_ToCardinality();
             [DispId(1745027081)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_ToCardinality([In] [Out] ref SymLineCardinality p0);
 
-        [DispId(1745027080)]
-        bool TunnelAtEnd {
             [DispId(1745027080)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            bool get_TunnelAtEnd();
             [DispId(1745027080)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_TunnelAtEnd([In] [Out] ref bool p0);
 
-        [DispId(1745027079)]
-        bool TunnelAtStart {
             [DispId(1745027079)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            bool get_TunnelAtStart();
             [DispId(1745027079)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_TunnelAtStart([In] [Out] ref bool p0);
 
         /// <summary>
         /// Position and size are plain ints in the tool's own units; XPos and YPos pair with XSize
         /// and YSize.
         /// </summary>
-        [DispId(1745027075)]
-        int XPos {
             [DispId(1745027075)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            int get_XPos();
             [DispId(1745027075)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_XPos([In] [Out] ref int p0);
 
-        [DispId(1745027074)]
-        int XSize {
             [DispId(1745027074)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            int get_XSize();
             [DispId(1745027074)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_XSize([In] [Out] ref int p0);
 
-        [DispId(1745027073)]
-        int YPos {
             [DispId(1745027073)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            int get_YPos();
             [DispId(1745027073)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_YPos([In] [Out] ref int p0);
 
-        [DispId(1745027072)]
-        int YSize {
             [DispId(1745027072)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            get;
+            int get_YSize();
             [DispId(1745027072)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            set;
-        }
+            void set_YSize([In] [Out] ref int p0);
 
         [DispId(1610809375)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

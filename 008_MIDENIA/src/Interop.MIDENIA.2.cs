@@ -49,7 +49,7 @@ namespace MIDENIA
         /// Subscribes a MainMenuUpdate handler, creating the connection point first if there is
         /// none.
         /// </summary>
-        public void add_MainMenuUpdate(__Application_MainMenuUpdateEventHandler handler)
+        public event __Application_MainMenuUpdateEventHandler MainMenuUpdate { add
         {
             // Every add and remove method, for every event kind, locks this same provider
             // instance. The shared list and connection point therefore change under one lock.
@@ -71,7 +71,7 @@ namespace MIDENIA
                 // The cookie is kept on the helper because removal needs it to Unadvise exactly
                 // this connection.
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_MainMenuUpdateDelegate = handler;
+                wrapper.m_MainMenuUpdateDelegate = value;
                 // The helper joins the list only after Advise succeeded. If Advise throws, nothing
                 // is recorded and there is no cookie to undo.
                 this.m_aEventSinkHelpers.Add(wrapper);
@@ -85,7 +85,7 @@ namespace MIDENIA
         /// <summary>
         /// Detaches one MainMenuUpdate subscription by unadvising the cookie stored on its helper.
         /// </summary>
-        public void remove_MainMenuUpdate(__Application_MainMenuUpdateEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -105,7 +105,7 @@ namespace MIDENIA
                         // method, so the caller may pass a different delegate instance for the
                         // same method. Only the first match is removed, so a handler added twice
                         // must be removed twice. A null handler never matches.
-                        if ((helper.m_MainMenuUpdateDelegate != null) && helper.m_MainMenuUpdateDelegate.Equals(handler))
+                        if ((helper.m_MainMenuUpdateDelegate != null) && helper.m_MainMenuUpdateDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise is called. If Unadvise
                             // throws, the helper is already gone from the list and the connection
@@ -140,13 +140,13 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ToolsMenuUpdate handler. The steps and the lock are the same as
         /// add_MainMenuUpdate, sharing its connection point and helper list.
         /// </summary>
-        public void add_ToolsMenuUpdate(__Application_ToolsMenuUpdateEventHandler handler)
+        public event __Application_ToolsMenuUpdateEventHandler ToolsMenuUpdate { add
         {
             Monitor.Enter(this);
             try
@@ -159,7 +159,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_ToolsMenuUpdateDelegate = handler;
+                wrapper.m_ToolsMenuUpdateDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -172,7 +172,7 @@ namespace MIDENIA
         /// Removes the first helper whose ToolsMenuUpdate delegate equals handler. The shared
         /// connection point is released only when that was the last helper of any kind.
         /// </summary>
-        public void remove_ToolsMenuUpdate(__Application_ToolsMenuUpdateEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -183,7 +183,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_ToolsMenuUpdateDelegate != null) && helper.m_ToolsMenuUpdateDelegate.Equals(handler))
+                        if ((helper.m_ToolsMenuUpdateDelegate != null) && helper.m_ToolsMenuUpdateDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -203,12 +203,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a MethodMenuUpdate handler with its own sink helper and cookie.
         /// </summary>
-        public void add_MethodMenuUpdate(__Application_MethodMenuUpdateEventHandler handler)
+        public event __Application_MethodMenuUpdateEventHandler MethodMenuUpdate { add
         {
             Monitor.Enter(this);
             try
@@ -221,7 +221,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_MethodMenuUpdateDelegate = handler;
+                wrapper.m_MethodMenuUpdateDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -234,7 +234,7 @@ namespace MIDENIA
         /// Removes one MethodMenuUpdate subscription. A handler that is not found, or a null one,
         /// leaves everything unchanged.
         /// </summary>
-        public void remove_MethodMenuUpdate(__Application_MethodMenuUpdateEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -245,7 +245,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_MethodMenuUpdateDelegate != null) && helper.m_MethodMenuUpdateDelegate.Equals(handler))
+                        if ((helper.m_MethodMenuUpdateDelegate != null) && helper.m_MethodMenuUpdateDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -265,13 +265,13 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ReportsMenuUpdate handler. The first subscription of any kind triggers
         /// Init.
         /// </summary>
-        public void add_ReportsMenuUpdate(__Application_ReportsMenuUpdateEventHandler handler)
+        public event __Application_ReportsMenuUpdateEventHandler ReportsMenuUpdate { add
         {
             Monitor.Enter(this);
             try
@@ -284,7 +284,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_ReportsMenuUpdateDelegate = handler;
+                wrapper.m_ReportsMenuUpdateDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -297,7 +297,7 @@ namespace MIDENIA
         /// Removes one ReportsMenuUpdate subscription. The connection point is released only when
         /// the list held just this helper.
         /// </summary>
-        public void remove_ReportsMenuUpdate(__Application_ReportsMenuUpdateEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -308,7 +308,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_ReportsMenuUpdateDelegate != null) && helper.m_ReportsMenuUpdateDelegate.Equals(handler))
+                        if ((helper.m_ReportsMenuUpdateDelegate != null) && helper.m_ReportsMenuUpdateDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -328,12 +328,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an EncyOpen handler with its own advisory connection.
         /// </summary>
-        public void add_EncyOpen(__Application_EncyOpenEventHandler handler)
+        public event __Application_EncyOpenEventHandler EncyOpen { add
         {
             Monitor.Enter(this);
             try
@@ -346,7 +346,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_EncyOpenDelegate = handler;
+                wrapper.m_EncyOpenDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -358,7 +358,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching EncyOpen subscription and unadvises its cookie.
         /// </summary>
-        public void remove_EncyOpen(__Application_EncyOpenEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -369,7 +369,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_EncyOpenDelegate != null) && helper.m_EncyOpenDelegate.Equals(handler))
+                        if ((helper.m_EncyOpenDelegate != null) && helper.m_EncyOpenDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -389,12 +389,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an EncyClose handler with its own advisory connection.
         /// </summary>
-        public void add_EncyClose(__Application_EncyCloseEventHandler handler)
+        public event __Application_EncyCloseEventHandler EncyClose { add
         {
             Monitor.Enter(this);
             try
@@ -407,7 +407,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_EncyCloseDelegate = handler;
+                wrapper.m_EncyCloseDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -420,7 +420,7 @@ namespace MIDENIA
         /// Removes the first matching EncyClose subscription. Other kinds keep the connection point
         /// alive.
         /// </summary>
-        public void remove_EncyClose(__Application_EncyCloseEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -431,7 +431,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_EncyCloseDelegate != null) && helper.m_EncyCloseDelegate.Equals(handler))
+                        if ((helper.m_EncyCloseDelegate != null) && helper.m_EncyCloseDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -451,12 +451,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a DiagramSave handler with its own advisory connection.
         /// </summary>
-        public void add_DiagramSave(__Application_DiagramSaveEventHandler handler)
+        public event __Application_DiagramSaveEventHandler DiagramSave { add
         {
             Monitor.Enter(this);
             try
@@ -469,7 +469,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_DiagramSaveDelegate = handler;
+                wrapper.m_DiagramSaveDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -481,7 +481,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching DiagramSave subscription and unadvises its cookie.
         /// </summary>
-        public void remove_DiagramSave(__Application_DiagramSaveEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -492,7 +492,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DiagramSaveDelegate != null) && helper.m_DiagramSaveDelegate.Equals(handler))
+                        if ((helper.m_DiagramSaveDelegate != null) && helper.m_DiagramSaveDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -512,12 +512,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a SymbolEvent handler with its own advisory connection.
         /// </summary>
-        public void add_SymbolEvent(__Application_SymbolEventEventHandler handler)
+        public event __Application_SymbolEventEventHandler SymbolEvent { add
         {
             Monitor.Enter(this);
             try
@@ -530,7 +530,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_SymbolEventDelegate = handler;
+                wrapper.m_SymbolEventDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -543,7 +543,7 @@ namespace MIDENIA
         /// Removes the first matching SymbolEvent subscription. A second registration of the same
         /// handler stays active.
         /// </summary>
-        public void remove_SymbolEvent(__Application_SymbolEventEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -554,7 +554,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_SymbolEventDelegate != null) && helper.m_SymbolEventDelegate.Equals(handler))
+                        if ((helper.m_SymbolEventDelegate != null) && helper.m_SymbolEventDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -574,12 +574,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a DiagramOpen handler with its own advisory connection.
         /// </summary>
-        public void add_DiagramOpen(__Application_DiagramOpenEventHandler handler)
+        public event __Application_DiagramOpenEventHandler DiagramOpen { add
         {
             Monitor.Enter(this);
             try
@@ -592,7 +592,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_DiagramOpenDelegate = handler;
+                wrapper.m_DiagramOpenDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -604,7 +604,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching DiagramOpen subscription and unadvises its cookie.
         /// </summary>
-        public void remove_DiagramOpen(__Application_DiagramOpenEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -615,7 +615,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DiagramOpenDelegate != null) && helper.m_DiagramOpenDelegate.Equals(handler))
+                        if ((helper.m_DiagramOpenDelegate != null) && helper.m_DiagramOpenDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -635,12 +635,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a DiagramClose handler with its own advisory connection.
         /// </summary>
-        public void add_DiagramClose(__Application_DiagramCloseEventHandler handler)
+        public event __Application_DiagramCloseEventHandler DiagramClose { add
         {
             Monitor.Enter(this);
             try
@@ -653,7 +653,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_DiagramCloseDelegate = handler;
+                wrapper.m_DiagramCloseDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -665,7 +665,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching DiagramClose subscription and unadvises its cookie.
         /// </summary>
-        public void remove_DiagramClose(__Application_DiagramCloseEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -676,7 +676,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DiagramCloseDelegate != null) && helper.m_DiagramCloseDelegate.Equals(handler))
+                        if ((helper.m_DiagramCloseDelegate != null) && helper.m_DiagramCloseDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -696,12 +696,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a Startup handler with its own advisory connection.
         /// </summary>
-        public void add_Startup(__Application_StartupEventHandler handler)
+        public event __Application_StartupEventHandler Startup { add
         {
             Monitor.Enter(this);
             try
@@ -714,7 +714,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_StartupDelegate = handler;
+                wrapper.m_StartupDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -726,7 +726,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching Startup subscription and unadvises its cookie.
         /// </summary>
-        public void remove_Startup(__Application_StartupEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -737,7 +737,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_StartupDelegate != null) && helper.m_StartupDelegate.Equals(handler))
+                        if ((helper.m_StartupDelegate != null) && helper.m_StartupDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -757,12 +757,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ShutDown handler with its own advisory connection.
         /// </summary>
-        public void add_ShutDown(__Application_ShutDownEventHandler handler)
+        public event __Application_ShutDownEventHandler ShutDown { add
         {
             Monitor.Enter(this);
             try
@@ -775,7 +775,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_ShutDownDelegate = handler;
+                wrapper.m_ShutDownDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -788,7 +788,7 @@ namespace MIDENIA
         /// Removes the first matching ShutDown subscription. If it was the last helper, the
         /// connection point is released and both fields are nulled.
         /// </summary>
-        public void remove_ShutDown(__Application_ShutDownEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -799,7 +799,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_ShutDownDelegate != null) && helper.m_ShutDownDelegate.Equals(handler))
+                        if ((helper.m_ShutDownDelegate != null) && helper.m_ShutDownDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -819,12 +819,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an AuditIDChanged handler with its own advisory connection.
         /// </summary>
-        public void add_AuditIDChanged(__Application_AuditIDChangedEventHandler handler)
+        public event __Application_AuditIDChangedEventHandler AuditIDChanged { add
         {
             Monitor.Enter(this);
             try
@@ -837,7 +837,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_AuditIDChangedDelegate = handler;
+                wrapper.m_AuditIDChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -849,7 +849,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching AuditIDChanged subscription and unadvises its cookie.
         /// </summary>
-        public void remove_AuditIDChanged(__Application_AuditIDChangedEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -860,7 +860,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_AuditIDChangedDelegate != null) && helper.m_AuditIDChangedDelegate.Equals(handler))
+                        if ((helper.m_AuditIDChangedDelegate != null) && helper.m_AuditIDChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -880,12 +880,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ShowNode handler with its own advisory connection.
         /// </summary>
-        public void add_ShowNode(__Application_ShowNodeEventHandler handler)
+        public event __Application_ShowNodeEventHandler ShowNode { add
         {
             Monitor.Enter(this);
             try
@@ -898,7 +898,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_ShowNodeDelegate = handler;
+                wrapper.m_ShowNodeDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -910,7 +910,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching ShowNode subscription and unadvises its cookie.
         /// </summary>
-        public void remove_ShowNode(__Application_ShowNodeEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -921,7 +921,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_ShowNodeDelegate != null) && helper.m_ShowNodeDelegate.Equals(handler))
+                        if ((helper.m_ShowNodeDelegate != null) && helper.m_ShowNodeDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -941,12 +941,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an EditDefinitionPostOK handler with its own advisory connection.
         /// </summary>
-        public void add_EditDefinitionPostOK(__Application_EditDefinitionPostOKEventHandler handler)
+        public event __Application_EditDefinitionPostOKEventHandler EditDefinitionPostOK { add
         {
             Monitor.Enter(this);
             try
@@ -959,7 +959,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_EditDefinitionPostOKDelegate = handler;
+                wrapper.m_EditDefinitionPostOKDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -971,7 +971,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching EditDefinitionPostOK subscription and unadvises its cookie.
         /// </summary>
-        public void remove_EditDefinitionPostOK(__Application_EditDefinitionPostOKEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -982,7 +982,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_EditDefinitionPostOKDelegate != null) && helper.m_EditDefinitionPostOKDelegate.Equals(handler))
+                        if ((helper.m_EditDefinitionPostOKDelegate != null) && helper.m_EditDefinitionPostOKDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1002,12 +1002,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a WorkspaceOpen handler with its own advisory connection.
         /// </summary>
-        public void add_WorkspaceOpen(__Application_WorkspaceOpenEventHandler handler)
+        public event __Application_WorkspaceOpenEventHandler WorkspaceOpen { add
         {
             Monitor.Enter(this);
             try
@@ -1020,7 +1020,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_WorkspaceOpenDelegate = handler;
+                wrapper.m_WorkspaceOpenDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -1032,7 +1032,7 @@ namespace MIDENIA
         /// <summary>
         /// Removes the first matching WorkspaceOpen subscription and unadvises its cookie.
         /// </summary>
-        public void remove_WorkspaceOpen(__Application_WorkspaceOpenEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -1043,7 +1043,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_WorkspaceOpenDelegate != null) && helper.m_WorkspaceOpenDelegate.Equals(handler))
+                        if ((helper.m_WorkspaceOpenDelegate != null) && helper.m_WorkspaceOpenDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1063,12 +1063,12 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a WorkspaceBeforeOpen handler with its own advisory connection.
         /// </summary>
-        public void add_WorkspaceBeforeOpen(__Application_WorkspaceBeforeOpenEventHandler handler)
+        public event __Application_WorkspaceBeforeOpenEventHandler WorkspaceBeforeOpen { add
         {
             Monitor.Enter(this);
             try
@@ -1081,7 +1081,7 @@ namespace MIDENIA
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(wrapper, out dwCookie);
                 wrapper.m_dwCookie = dwCookie;
-                wrapper.m_WorkspaceBeforeOpenDelegate = handler;
+                wrapper.m_WorkspaceBeforeOpenDelegate = value;
                 this.m_aEventSinkHelpers.Add(wrapper);
             }
             finally
@@ -1094,7 +1094,7 @@ namespace MIDENIA
         /// Removes the first matching WorkspaceBeforeOpen subscription. The connection point is
         /// released only when no helper of any kind remains.
         /// </summary>
-        public void remove_WorkspaceBeforeOpen(__Application_WorkspaceBeforeOpenEventHandler handler)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -1105,7 +1105,7 @@ namespace MIDENIA
                     for (int i = 0; i < count; i++)
                     {
                         __Application_SinkHelper helper = (__Application_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_WorkspaceBeforeOpenDelegate != null) && helper.m_WorkspaceBeforeOpenDelegate.Equals(handler))
+                        if ((helper.m_WorkspaceBeforeOpenDelegate != null) && helper.m_WorkspaceBeforeOpenDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1125,7 +1125,7 @@ namespace MIDENIA
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The container must implement IConnectionPointContainer, or the cast throws
@@ -1141,7 +1141,7 @@ namespace MIDENIA
         {
             // Runs the finalizer logic now. SuppressFinalize then stops the garbage collector from
             // running it a second time.
-            this.Finalize();
+            this.ReleaseConnections();
             GC.SuppressFinalize(this);
         }
     }

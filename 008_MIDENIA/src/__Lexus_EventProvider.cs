@@ -943,12 +943,11 @@ namespace MIDENIA
 
         /// <summary>
         /// Runs the finalizer's cleanup now and then tells the garbage collector not to run it
-        /// again. If Finalize throws, SuppressFinalize is skipped and the finalizer may still run
-        /// later.
+        /// again.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnections();
             System.GC.SuppressFinalize(this);
         }
     }
