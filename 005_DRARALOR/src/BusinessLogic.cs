@@ -254,7 +254,7 @@ namespace DRARALOR
 									}
 
 									if(val!=null){
-										int FDATAType = (int) Dictionary.DataType.STRING;
+										FDATAType = (int) DataTypes.STRING_TYPE;
 										writer.WriteAttributeString("FieldType", "XML");
 										writer.WriteAttributeString("XMLValue", val);
 										if(SPType[paramValue] !=null){
@@ -264,7 +264,7 @@ namespace DRARALOR
 												// Date, time and numeric stored properties are typed
 												// NUMERIC. All other types stay STRING.
 												if(xmltype.ToLower().Equals("date") || xmltype.ToLower().Equals("time") ||  xmltype.ToLower().Equals("numeric")) 
-													FDATAType = (int) Dictionary.DataType.NUMERIC;
+													FDATAType = (int) DataTypes.INT_TYPE;
 											}
 										}
 										writer.WriteAttributeString("DataType", FDATAType.ToString());
@@ -299,12 +299,12 @@ namespace DRARALOR
 											// These four metric functions return numbers, while
 											// the other metrics are typed as strings.
 											if (paramValue.ToLower ().Equals ("wordcount") || paramValue.ToLower ().Equals ("relation number") || paramValue.ToLower ().Equals ("linecount") || paramValue.ToLower ().Equals ("charcount")) {
-												int dataTypeMetric = (int)Dictionary.DataType.NUMERIC;
+												int dataTypeMetric = (int)DataTypes.INT_TYPE;
 												writer.WriteAttributeString ("FieldType", "XML");
 												writer.WriteAttributeString ("Function", paramValue.ToLower());
 												writer.WriteAttributeString ("DataType", dataTypeMetric.ToString ());
 											} else {
-												int datatype = (int)Dictionary.DataType.STRING;
+												int datatype = (int)DataTypes.STRING_TYPE;
 												writer.WriteAttributeString ("FieldType", "XML");
 												writer.WriteAttributeString ("Function", paramValue.ToLower());
 												writer.WriteAttributeString ("DataType", datatype.ToString ());
@@ -325,7 +325,7 @@ namespace DRARALOR
 											// rejected.
 											if(!useSelectHash){
 												//set up metadata for calculated select
-												int datatype = (int) Dictionary.DataType.STRING;
+												int datatype = (int) DataTypes.STRING_TYPE;
 												writer.WriteAttributeString("FieldType", "XML");
 												writer.WriteAttributeString("XMLValue", paramValue );
 												writer.WriteAttributeString("DataType", datatype.ToString());
@@ -399,7 +399,7 @@ namespace DRARALOR
 							}
 							// A Relation level always adds its relation column as the last select.
 							if (reader.Name.Equals("Selects") && cursec.Equals("Relation")){
-								int datatype = (int) Dictionary.DataType.NUMERIC;
+								int datatype = (int) DataTypes.INT_TYPE;
 								writer.WriteStartElement("Select");
 								writer.WriteAttributeString("Name", "Relation" );
 								writer.WriteAttributeString("FieldType", "Col");
@@ -501,7 +501,7 @@ namespace DRARALOR
 			if (selectslevel) {
 				writer.WriteStartElement("Selects");
 			}
-			int datatype = (int) Dictionary.DataType.STRING;
+			int datatype = (int) DataTypes.STRING_TYPE;
 			writer.WriteStartElement("Select");
 			writer.WriteAttributeString("Name", "Name" );
 			writer.WriteAttributeString("FieldType", "Col");
@@ -511,7 +511,7 @@ namespace DRARALOR
 			writer.WriteEndElement();
 			AddtoSelectsHash (ref select_lookup, "Name", "L" + level + "_Name_ND", false);
 
-			datatype = (int) Dictionary.DataType.NUMERIC;
+			datatype = (int) DataTypes.INT_TYPE;
 			writer.WriteStartElement("Select");
 			writer.WriteAttributeString("Name", "Identity" );
 			writer.WriteAttributeString("FieldType", "Col");
@@ -521,7 +521,7 @@ namespace DRARALOR
 			writer.WriteEndElement();
 			AddtoSelectsHash(ref select_lookup, "Identity", "L"+level+"_ID_ND", false);
 
-			datatype = (int) Dictionary.DataType.NUMERIC;
+			datatype = (int) DataTypes.INT_TYPE;
 			writer.WriteStartElement("Select");
 			writer.WriteAttributeString("Name", "Class" );
 			writer.WriteAttributeString("FieldType", "Col");
@@ -531,7 +531,7 @@ namespace DRARALOR
 			writer.WriteEndElement();
 			AddtoSelectsHash(ref select_lookup, "Class", "L"+level+"_Class_ND", false);
 
-			datatype = (int) Dictionary.DataType.NUMERIC;
+			datatype = (int) DataTypes.INT_TYPE;
 			writer.WriteStartElement("Select");
 			writer.WriteAttributeString("Name", "Type Number" );
 			writer.WriteAttributeString("FieldType", "Col");
@@ -541,7 +541,7 @@ namespace DRARALOR
 			writer.WriteEndElement();
 			AddtoSelectsHash(ref select_lookup, "Type Number", "L"+level+"_TypeNumber_ND", false);
 
-			datatype = (int) Dictionary.DataType.STRING;
+			datatype = (int) DataTypes.STRING_TYPE;
 			writer.WriteStartElement("Select");
 			writer.WriteAttributeString("Name", "Type" );
 			writer.WriteAttributeString("FieldType", "XML");
@@ -551,7 +551,7 @@ namespace DRARALOR
 			writer.WriteEndElement();
 			AddtoSelectsHash(ref select_lookup, "Type", "L"+level+"_Type_ND", false);
 
-			datatype = (int) Dictionary.DataType.STRING;
+			datatype = (int) DataTypes.STRING_TYPE;
 			writer.WriteStartElement("Select");
 			writer.WriteAttributeString("Name", "RelatedItem" );
 			writer.WriteAttributeString("FieldType", "Col");
@@ -562,7 +562,7 @@ namespace DRARALOR
 			AddtoSelectsHash(ref select_lookup, "RelatedItemXML", "L"+level+"_RelatedItemXML_ND", false);
 			if (diagram == 1) {
 
-				datatype = (int)Dictionary.DataType.STRING;
+				datatype = (int)DataTypes.STRING_TYPE;
 				writer.WriteStartElement ("Select");
 				writer.WriteAttributeString ("Name", "Diagram");
 				writer.WriteAttributeString ("FieldType", "XML");
@@ -593,41 +593,41 @@ namespace DRARALOR
 		private string getEntityFieldValues(string name, out int datatype){
  
 			if(name.ToLower().Equals("name")){
-				datatype =  (int) Dictionary.DataType.STRING;
+				datatype =  (int) DataTypes.STRING_TYPE;
 				return name;
 			}
 			else if(name.ToLower().Equals("saqualifiedname")){
-				datatype =  (int) Dictionary.DataType.STRING;
+				datatype =  (int) DataTypes.STRING_TYPE;
 				return "name";
 			}
 			else if(name.ToLower().Equals("identity")){
-				datatype =  (int) Dictionary.DataType.NUMERIC;
+				datatype =  (int) DataTypes.INT_TYPE;
 				return "ID";
 			}
  			else if(name.ToLower().Equals("class")){
-				datatype =  (int) Dictionary.DataType.NUMERIC;
+				datatype =  (int) DataTypes.INT_TYPE;
 				return name;
 			} else if(name.ToLower().Equals("class number")){
-				datatype =  (int) Dictionary.DataType.NUMERIC;
+				datatype =  (int) DataTypes.INT_TYPE;
 				return "class";
 			} else if(name.ToLower().Equals("type number")){
-				datatype =  (int) Dictionary.DataType.NUMERIC;
+				datatype =  (int) DataTypes.INT_TYPE;
 				return "type";
 			} else if(name.ToLower().Equals("type")){
-				datatype=  (int) Dictionary.DataType.STRING;
+				datatype=  (int) DataTypes.STRING_TYPE;
 				return "type";
 			} 
-			datatype =  (int) Dictionary.DataType.UNKNOWN_DEFAULT;
+			datatype =  (int) DataTypes.INVALID_TYPE;
 			return null;
 		}
 
 		// List of Finder Systems field values
 		private string getRelationFieldValues(string name, out int datatype){
 			if(name.ToLower().Equals("relation number")){
-				datatype =  (int) Dictionary.DataType.NUMERIC;
+				datatype =  (int) DataTypes.INT_TYPE;
 				return "relation";
 			}
-			datatype =  (int) Dictionary.DataType.UNKNOWN_DEFAULT;
+			datatype =  (int) DataTypes.INVALID_TYPE;
 			return null;
 		}
 

@@ -1,6 +1,5 @@
 namespace DRARALOR
 {
-    using UST.Parser;
 
     /// <summary>
     /// Internal counterpart to ProgrammedMetricFunction, invoked with the current table name.

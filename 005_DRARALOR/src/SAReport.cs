@@ -864,7 +864,7 @@ namespace DRARALOR
         break; 
 
         case    (73): 
-            Process_where_prop_OP_value(stackdata, "!=",true);
+            Process_where_prop_OP_value(stackdata, "<>",true);
         break; 
 
         case    (74): 

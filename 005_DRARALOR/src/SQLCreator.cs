@@ -299,28 +299,28 @@ namespace DRARALOR
 			catch(IOException I)
 			{
 				//Log the exception - "Generator Exception
-				Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
+				UST.Logging.Logger.Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
 				logger.LogError(I.Message + "\n" + I.StackTrace);
 				throw new SQLGeneratorException(I.Message + "\n" + I.StackTrace);
 			}
 			catch(XmlException X)
 			{
 				//Log the exception - "Generator Exception
-				Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
+				UST.Logging.Logger.Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
 				logger.LogError(X.Message + "\n" + X.StackTrace);
 				throw new SQLGeneratorException(X.Message + "\n" + X.StackTrace);
 			}
 			catch(SQLGeneratorException SQLGEN)
 			{
 				//Log the exception - "Generator Exception
-				Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
+				UST.Logging.Logger.Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
 				logger.LogError(SQLGEN.CustomMessage);
 				throw new SQLGeneratorException(SQLGEN.CustomMessage);
 			}
 			catch(Exception E)
 			{
 				//Log the exception - "Generator Exception
-				Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
+				UST.Logging.Logger.Logger logger = new UST.Logging.Logger.Logger(gl.logfolder);
 				logger.LogError(E.Message + "\n" + E.StackTrace);
 				throw new SQLGeneratorException(E.Message + "\n" + E.StackTrace);
 			}

@@ -1,6 +1,5 @@
 namespace DRARALOR
 {
-    using UST.Parser;
 
 
     /// <summary>
