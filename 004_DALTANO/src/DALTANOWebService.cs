@@ -70,7 +70,7 @@ public class DALTANOWebService : WebService
 		
 		oSessionState = new SessionState();
 		oSessionState.m_sSessionID = sSessionID;
-		if (Context.Request.LogonUserIdentity != null) oSessionState.m_sAuthUser = Context.Request.LogonUserIdentity.Name;
+		oSessionState.m_sAuthUser = Context.Request.ServerVariables["REMOTE_USER"];
 		
 		if (Strings.Len(oSessionState.m_sAuthUser) == 0)
 		{

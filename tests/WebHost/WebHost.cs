@@ -18,6 +18,8 @@ public sealed class WebHost : IDisposable
     public readonly string SiteDir;
     readonly WebProxy m_Proxy;
     public string Cookie = "";
+    /// <summary>The user the requests come from, as the web server names it after authenticating (REMOTE_USER).</summary>
+    public string User;
 
     static string FindRoot()
     {
@@ -64,7 +66,7 @@ public sealed class WebHost : IDisposable
 
     WebResponse Send(string verb, string page, string query, string body, string contentType, string soapAction)
     {
-        var r = m_Proxy.Process(verb, page, query, body, contentType, soapAction, Cookie);
+        var r = m_Proxy.Process(verb, page, query, body, contentType, soapAction, Cookie, User);
         foreach (var c in r.SetCookies)
             if (c.StartsWith("ASP.NET_SessionId=")) Cookie = c.Split(';')[0];
         return r;
@@ -95,10 +97,10 @@ public sealed class WebProxy : MarshalByRefObject
 {
     public override object InitializeLifetimeService() => null;
 
-    public WebResponse Process(string verb, string page, string query, string body, string contentType, string soapAction, string cookie)
+    public WebResponse Process(string verb, string page, string query, string body, string contentType, string soapAction, string cookie, string user = null)
     {
         var w = new StringWriter();
-        var wr = new Request(verb, page, query, body, contentType, soapAction, cookie, w);
+        var wr = new Request(verb, page, query, body, contentType, soapAction, cookie, user, w);
         HttpRuntime.ProcessRequest(wr);
         wr.Done.WaitOne(30000);
         wr.Response.Body = w.ToString();
@@ -122,15 +124,15 @@ public sealed class WebProxy : MarshalByRefObject
 
     sealed class Request : SimpleWorkerRequest
     {
-        readonly string m_Verb, m_ContentType, m_SoapAction, m_Cookie;
+        readonly string m_Verb, m_ContentType, m_SoapAction, m_Cookie, m_User;
         readonly byte[] m_Body;
         public readonly WebResponse Response = new WebResponse();
         public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
 
-        public Request(string verb, string page, string query, string body, string contentType, string soapAction, string cookie, TextWriter w)
+        public Request(string verb, string page, string query, string body, string contentType, string soapAction, string cookie, string user, TextWriter w)
             : base(page, query, w)
         {
-            m_Verb = verb; m_ContentType = contentType; m_SoapAction = soapAction; m_Cookie = cookie;
+            m_Verb = verb; m_ContentType = contentType; m_SoapAction = soapAction; m_Cookie = cookie; m_User = user;
             m_Body = body == null ? new byte[0] : Encoding.UTF8.GetBytes(body);
         }
 
@@ -141,6 +143,7 @@ public sealed class WebProxy : MarshalByRefObject
         public override int GetTotalEntityBodyLength() => m_Body.Length;
         public override int ReadEntityBody(byte[] buffer, int size) => 0;
         public override string GetServerName() => "localhost";
+        public override string GetServerVariable(string name) => name == "REMOTE_USER" ? m_User : base.GetServerVariable(name);
 
         public override string GetKnownRequestHeader(int index)
         {
