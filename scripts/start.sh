@@ -15,6 +15,7 @@ password=${DALTANO_PASSWORD:-$(head -c 12 /dev/urandom | base64 | tr -d '/+=')}
 # virtual path = site folder, one line each
 sites=(
   "/DALTANOWebService=web/DALTANOWebService"
+  "/DALTANO=web/DALTANO"
 )
 
 need=""

@@ -9,8 +9,8 @@ asms=$(ls tests/*/bin/Debug/*.Tests.dll)
 out=$(mktemp)
 mono "$runner" $asms 2>&1 | tee "$out"
 rc=${PIPESTATUS[0]}
-read -r tot fail skip <<<"$(grep -E ' Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$out" |
-  sed -E 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/\1 \2 \3 \4/' |
+read -r tot fail skip <<<"$(grep -E ' Total: *[0-9]+, Errors: *[0-9]+, Failed: *[0-9]+, Skipped: *[0-9]+' "$out" |
+  sed -E 's/.*Total: *([0-9]+), Errors: *([0-9]+), Failed: *([0-9]+), Skipped: *([0-9]+).*/\1 \2 \3 \4/' |
   awk '{t+=$1; f+=$2+$3; s+=$4} END {print t+0, f+0, s+0}')"
 rm -f "$out"
 [ "$tot" -gt 0 ] || { echo "0 passed, 1 failed"; exit 1; }

@@ -1,7 +1,7 @@
 namespace Resources {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Resource {
+    internal class Resource {
 
         private static global::System.Resources.ResourceManager resourceMan;
 

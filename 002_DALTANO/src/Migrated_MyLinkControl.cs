@@ -1,6 +1,6 @@
 namespace DALTANO
 {
-    public class Migrated_MyLinkControl : global::MyLinkControl
+    public class Migrated_MyLinkControl : MyLinkControl
     {
 
     #region   Web Form Designer Generated Code
@@ -44,12 +44,12 @@ namespace DALTANO
             }
         }
 
-        protected global::ASP.global_asax ApplicationInstance
+        protected global::DALTANO.Global ApplicationInstance
         {
             get
             {
-                global::ASP.global_asax ret_ApplicationInstance;
-                ret_ApplicationInstance = (global::ASP.global_asax)Context.ApplicationInstance;
+                global::DALTANO.Global ret_ApplicationInstance;
+                ret_ApplicationInstance = (global::DALTANO.Global)Context.ApplicationInstance;
                 return ret_ApplicationInstance;
             }
         }
@@ -84,6 +84,30 @@ namespace DALTANO
             Migrated_MyLinkControl argthis = this;
             global::System.Xml.XmlNodeList argoNodeList = objDOM.ChildNodes;
             argthis.ParseNodes( ref objDOM, ref argoNodeList);
+        }
+
+        /// <summary>
+        /// Adds a hyperlink to PlaceHolder1 for each Link element of the control's XML (its href and target
+        /// attributes and its text); the other elements are searched for links.
+        /// </summary>
+        private void ParseNodes(ref global::System.Xml.XmlDocument r_objDOM, ref global::System.Xml.XmlNodeList r_objNodeList)
+        {
+            foreach (global::System.Xml.XmlNode objNode in r_objNodeList)
+            {
+                if (string.Compare(objNode.Name, "Link", true) == 0)
+                {
+                    global::System.Web.UI.WebControls.HyperLink objLink = new global::System.Web.UI.WebControls.HyperLink();
+                    objLink.NavigateUrl = ((global::System.Xml.XmlElement)objNode).GetAttribute("href");
+                    objLink.Target = ((global::System.Xml.XmlElement)objNode).GetAttribute("target");
+                    objLink.Text = global::System.Web.HttpUtility.HtmlEncode(objNode.InnerText);
+                    PlaceHolder1.Controls.Add(objLink);
+                }
+                else
+                {
+                    global::System.Xml.XmlNodeList objChildren = objNode.ChildNodes;
+                    ParseNodes(ref r_objDOM, ref objChildren);
+                }
+            }
         }
     }
 }

@@ -61,7 +61,7 @@ namespace DALTANO
             _Sessions = (Collection)Application["Sessions"];
             _mySessionState = (SessionState)_Sessions[Session.SessionID];
             //Make sure they are logged in before taking any other action...
-            if (_mySessionState.m_State != Utilities.enuSessionState.State_LoggedIn)
+            if (_mySessionState.m_State != Utilities.enuSessionState.LoggedIn)
             {
                 Response.Redirect("default.aspx");
             }

@@ -56,6 +56,6 @@ namespace DALTANO {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::Footer Footer1;
+        protected global::DALTANO.Footer Footer1;
     }
 }

@@ -131,6 +131,56 @@ namespace DALTANO
             return functionReturnValue;
         }
 
+        /// <summary>
+        /// Runs each Report element of the control's XML (its Rpt, Defines, Fields and Settings texts) through
+        /// RunReport and binds the items of the result's first level to DataGrid1, one column per property; the
+        /// other elements are searched for reports.
+        /// </summary>
+        private void ParseNodes(ref System.Xml.XmlDocument r_objDoc, ref System.Xml.XmlNodeList r_objNodes)
+        {
+            foreach (System.Xml.XmlNode objNode in r_objNodes)
+            {
+                if (string.Compare(objNode.Name, "Report", true) != 0)
+                {
+                    System.Xml.XmlNodeList objChildren = objNode.ChildNodes;
+                    this.ParseNodes(ref r_objDoc, ref objChildren);
+                    continue;
+                }
+                Microsoft.VisualBasic.Collection colSessions = (Microsoft.VisualBasic.Collection)Application["Sessions"];
+                SessionState objSState = (SessionState)colSessions[Session.SessionID];
+                SAManager objSaMgr = new SAManager(ref objSState);
+                string strOut = this.RunReport(ref objSState, ref objSaMgr, NodeText(objNode, "Rpt"), NodeText(objNode, "Defines"), NodeText(objNode, "Fields"), NodeText(objNode, "Settings"));
+                // The result is the report XML, or in DraraLor mode the path of the XML file.
+                System.Xml.XmlDocument objResult = new System.Xml.XmlDocument();
+                objResult.XmlResolver = null;
+                if (objSState.m_IsDraralor)
+                    objResult.Load(strOut);
+                else
+                    objResult.LoadXml(strOut);
+                System.Data.DataTable objTable = new System.Data.DataTable();
+                foreach (System.Xml.XmlElement objItem in objResult.SelectNodes("/SAReport/SALevel/SAItem"))
+                {
+                    System.Data.DataRow objRow = objTable.NewRow();
+                    foreach (System.Xml.XmlElement objProp in objItem.SelectNodes("SAProperty"))
+                    {
+                        string strName = objProp.GetAttribute("SAPrpName");
+                        if (!objTable.Columns.Contains(strName))
+                            objTable.Columns.Add(strName);
+                        objRow[strName] = objProp.GetAttribute("SAPrpValue");
+                    }
+                    objTable.Rows.Add(objRow);
+                }
+                this.DataGrid1.DataSource = objTable;
+                this.DataGrid1.DataBind();
+            }
+        }
+
+        private static string NodeText(System.Xml.XmlNode objNode, string strName)
+        {
+            System.Xml.XmlNode objChild = objNode.SelectSingleNode(strName);
+            return objChild == null ? "" : objChild.InnerText;
+        }
+
         public void Item_Bound(object sender, System.Web.UI.WebControls.DataGridItemEventArgs e)
         {
             // The first cell of each row gets the "first" style only when editing is allowed.

@@ -44,9 +44,9 @@ public class IP_popMatrix : System.Web.UI.Page, System.Web.SessionState.IRequire
         }
     }
     
-    protected ASP.global_asax ApplicationInstance {
+    protected DALTANO.Global ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((DALTANO.Global)(this.Context.ApplicationInstance));
         }
     }
     

@@ -107,6 +107,14 @@ namespace DALTANO {
                 return sRet;
             }
         }
+        /// <summary>
+        /// tooltip of name and folder nodes: their caption, by which the tree keeps nodes in order
+        /// </summary>
+        public string DefaultTooltip {
+            get {
+                return Text;
+            }
+        }
 
         #endregion
 

@@ -3,7 +3,6 @@ namespace DALTANO
 	using System;
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
-	using SAAPI2;
 	using System.Web;
 	using System.Web.Security;
 	using System.Web.UI;
@@ -12,7 +11,6 @@ namespace DALTANO
 	using System.Web.UI.WebControls.WebParts;
 	using System.Collections;
 	using System.Xml;
-	using SAStore;
 	using SAException;
 	
 	public partial class TreeSupport

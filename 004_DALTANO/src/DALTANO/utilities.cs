@@ -13,7 +13,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 namespace DALTANO
 {
-    using Elvatix.SAException;
     using SAWrapper;
     using Microsoft.VisualBasic;
 

@@ -10,13 +10,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.IO;
 using System.Runtime.CompilerServices;
-using SAX;
-using SAManagerImpl;
-using SystemUtil;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
-using SAClientServices;
 
 namespace DALTANO
 {
@@ -113,9 +109,9 @@ namespace DALTANO
             get { return (DefaultProfile)Context.Profile; }
         }
 
-        protected new ASP.global_asax ApplicationInstance
+        protected new DALTANO.Global ApplicationInstance
         {
-            get { return (ASP.global_asax)Context.ApplicationInstance; }
+            get { return (DALTANO.Global)Context.ApplicationInstance; }
         }
 
         #endregion 
@@ -137,7 +133,7 @@ namespace DALTANO
             EDIT_ICON_DEFINITION = " height=\"23\" align=\"right\">&nbsp;<B>" + Utilities.strGetResourceString(ref resourceKey) + "  :</B>&nbsp;</td><td class=\"xedit\" width=\"24\" height=\"25\" alt=\"Edit Definition\" title=\"Edit Definition\" onclick=\"javascript:editDefinition(DDID);\" + alt=\"Edit Definition\"></td><td class=\"xsep\" width=\"7\" height=\"23\">";
 
             //session does not exist.  force a reload to the messsage page.
-            if (ss.m_State != Utilities.enuSessionState.STATE_ACTIVE)
+            if (ss.m_State != Utilities.enuSessionState.LoggedIn)
                 Response.Redirect("../default.aspx");
 
             string strOutput;
@@ -337,7 +333,7 @@ namespace DALTANO
             SessionState ss = (SessionState)sessions[Session.SessionID];
 
             //session does not exist.
-            if (ss.m_State != Utilities.enuSessionState.STATE_ACTIVE)
+            if (ss.m_State != Utilities.enuSessionState.LoggedIn)
             {               
                 sResult = string.Empty;
             }

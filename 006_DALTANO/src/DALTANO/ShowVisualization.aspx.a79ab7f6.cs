@@ -172,11 +172,11 @@ namespace DALTANO
             }
         }
 
-        protected ASP.global_asax ApplicationInstance
+        protected DALTANO.Global ApplicationInstance
         {
             get
             {
-                return ((ASP.global_asax)(this.Context.ApplicationInstance));
+                return ((DALTANO.Global)(this.Context.ApplicationInstance));
             }
         }
 

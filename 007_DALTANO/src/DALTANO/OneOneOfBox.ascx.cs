@@ -545,11 +545,11 @@ namespace DALTANO
             }
         }
 
-        protected ASP.global_asax ApplicationInstance
+        protected DALTANO.Global ApplicationInstance
         {
             get
             {
-                var applicationInstance = (ASP.global_asax)Context.ApplicationInstance;
+                var applicationInstance = (DALTANO.Global)Context.ApplicationInstance;
                 return applicationInstance;
             }
         }

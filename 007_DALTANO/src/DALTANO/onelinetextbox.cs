@@ -50,8 +50,8 @@ namespace DALTANO {
 			get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
 		}
 		
-		protected ASP.global_asax ApplicationInstance {
-			get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+		protected DALTANO.Global ApplicationInstance {
+			get { return (DALTANO.Global)this.Context.ApplicationInstance; }
 		}
 
 		[System.Diagnostics.DebuggerStepThrough]

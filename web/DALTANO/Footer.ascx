@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="DALTANO.Footer" %>
+<div class="footer"><hr /><%= GetGlobalResourceObject("Resource", "IDSVersionForLog") %></div>

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Header" %>
+<div class="header"><h1>DALTANO</h1></div>
