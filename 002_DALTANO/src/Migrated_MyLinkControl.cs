@@ -88,7 +88,7 @@ namespace DALTANO
 
         /// <summary>
         /// Adds a hyperlink to PlaceHolder1 for each Link element of the control's XML (its href and target
-        /// attributes and its text); the other elements are searched for links.
+        /// attributes and its text), one a line; the other elements are searched for links.
         /// </summary>
         private void ParseNodes(ref global::System.Xml.XmlDocument r_objDOM, ref global::System.Xml.XmlNodeList r_objNodeList)
         {
@@ -101,6 +101,7 @@ namespace DALTANO
                     objLink.Target = ((global::System.Xml.XmlElement)objNode).GetAttribute("target");
                     objLink.Text = global::System.Web.HttpUtility.HtmlEncode(objNode.InnerText);
                     PlaceHolder1.Controls.Add(objLink);
+                    PlaceHolder1.Controls.Add(new global::System.Web.UI.LiteralControl("<br />"));
                 }
                 else
                 {

@@ -134,7 +134,8 @@ namespace DALTANO
         /// <summary>
         /// Runs each Report element of the control's XML (its Rpt, Defines, Fields and Settings texts) through
         /// RunReport and binds the items of the result's first level to DataGrid1, one column per property; the
-        /// other elements are searched for reports.
+        /// other elements are searched for reports. A report that finds nothing binds no rows; the text of one that
+        /// fails is shown after the grid.
         /// </summary>
         private void ParseNodes(ref System.Xml.XmlDocument r_objDoc, ref System.Xml.XmlNodeList r_objNodes)
         {
@@ -150,7 +151,17 @@ namespace DALTANO
                 SessionState objSState = (SessionState)colSessions[Session.SessionID];
                 SAManager objSaMgr = new SAManager(ref objSState);
                 string strOut = this.RunReport(ref objSState, ref objSaMgr, NodeText(objNode, "Rpt"), NodeText(objNode, "Defines"), NodeText(objNode, "Fields"), NodeText(objNode, "Settings"));
-                // The result is the report XML, or in DraraLor mode the path of the XML file.
+                if (strOut.Length == 0)
+                {
+                    continue;
+                }
+                // The result is the report XML, or in DraraLor mode the path of the XML file; anything else is
+                // the message of a report that failed.
+                if (objSState.m_IsDraralor ? !System.IO.File.Exists(strOut) : !strOut.StartsWith("<"))
+                {
+                    this.myhtml_after = Server.HtmlEncode(strOut) + this.myhtml_after;
+                    continue;
+                }
                 System.Xml.XmlDocument objResult = new System.Xml.XmlDocument();
                 objResult.XmlResolver = null;
                 if (objSState.m_IsDraralor)
@@ -166,7 +177,7 @@ namespace DALTANO
                         string strName = objProp.GetAttribute("SAPrpName");
                         if (!objTable.Columns.Contains(strName))
                             objTable.Columns.Add(strName);
-                        objRow[strName] = objProp.GetAttribute("SAPrpValue");
+                        objRow[strName] = Server.HtmlEncode(objProp.GetAttribute("SAPrpValue"));
                     }
                     objTable.Rows.Add(objRow);
                 }

@@ -216,7 +216,8 @@ namespace SAWrapper
             double dActual, dValue;
             int iCompare = double.TryParse(sActual, NumberStyles.Float, CultureInfo.InvariantCulture, out dActual)
                 && double.TryParse(oCond.m_sValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue)
-                ? dActual.CompareTo(dValue) : string.Compare(sActual, oCond.m_sValue, eCompare);
+                // trailing blanks count for nothing, as in SQL (the web site pads audit ids to 7 characters)
+                ? dActual.CompareTo(dValue) : string.Compare(sActual.TrimEnd(' '), oCond.m_sValue.TrimEnd(' '), eCompare);
             switch (oCond.m_sOperator)
             {
                 case "=": return iCompare == 0;

@@ -14,20 +14,48 @@ namespace SAWrapper
         public void Initialise(string sSessionID) { m_sSessionID = sSessionID; }
         public void SetIPTemplate(string sTemplate) { }
         public string GetIPTemplates() { return ""; }
-        public bool isDraralor() { return false; }
+        /// <summary>True when the web.config names the DRARALOR database connection (SAapplication.Draralor.cs).</summary>
+        public bool isDraralor() { return DraralorConnection() != null; }
         public string CheckSchemaVersion(long lEncyType, string sServer, string sEncy, bool bWindowsSecurity) { return ""; }
         public string CheckCognosServer(long lEncyType, string sServer, string sEncy, bool bWindowsSecurity) { return ""; }
         public string GetEMUserEncyXML(long lEncyType, string sServer, string sAuthUser, string sUser, string sEncy) { return ""; }
         public void SetEMUserEncyXML(long lEncyType, string sServer, string sAuthUser, string sXML, string sUser, string sEncy) { }
-        public string GetAndProcessSVGForDiagram(ref DraraLorProps objProps, string sDDID, ref string sAssemblyFilePath) { return ""; }
+        /// <summary>The SVG of the diagram with this DDID, drawn from its symbols; a DDID that is no diagram throws
+        /// the host's error.</summary>
+        public string GetAndProcessSVGForDiagram(ref DraraLorProps objProps, string sDDID, ref string sAssemblyFilePath)
+        {
+            return DiagramsSVG(EncyFor(objProps), new[] { DiagramFor(objProps, sDDID) }, new[] { "1" });
+        }
         /// <summary>The folder the site's style sheets are found under: the application's root folder.</summary>
         public string getStyleSheetFolder() { return HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory; }
-        public string ExecuteReportForIP(ref DraraLorProps objProps, string sReportFile, string sReportName, ref string sStyleSheet, string sDDID) { return ""; }
-        public string RunReport(ref DraraLorProps objProps, string sReport) { return ""; }
+        /// <summary>The information report of the item with this DDID, transformed with the style sheet named (the
+        /// information style sheet when none is, handed back through sStyleSheet); "" when there is no such item.</summary>
+        public string ExecuteReportForIP(ref DraraLorProps objProps, string sReportFile, string sReportName, ref string sStyleSheet, string sDDID)
+        {
+            if (objProps.IsDraralor) return RunDraralorReport(objProps, "", sReportFile, sReportName, "", sStyleSheet);
+            SAEncyData oEncy = EncyFor(objProps);
+            long lDDID;
+            SAItemData oItem = long.TryParse(sDDID, out lDDID) ? oEncy.FindItem(lDDID) : null;
+            if (oItem == null)
+                return "";
+            if (string.IsNullOrEmpty(sStyleSheet))
+                sStyleSheet = INFO_STYLESHEET;
+            return TransformReport(InfoReportXML(oEncy, oItem, sReportName), sStyleSheet);
+        }
+        public string RunReport(ref DraraLorProps objProps, string sReport)
+        {
+            if (objProps.IsDraralor) return RunDraralorReport(objProps, sReport, "", "", "", "");
+            return "";
+        }
         /// <summary>Runs a search report on the encyclopedia of the properties: the result XML goes to sOutput
         /// ("" when nothing meets it) and "" is returned; a text that is no report throws the host's error.</summary>
         public string RunReport(ref DraraLorProps objProps, string sReport, ref string sOutput)
         {
+            if (objProps.IsDraralor)
+            {
+                sOutput = RunDraralorReport(objProps, sReport, "", "", "", "");
+                return "";
+            }
             try
             {
                 sOutput = RunSearchReport(EncyFor(objProps), sReport);
@@ -38,19 +66,54 @@ namespace SAWrapper
             }
             return "";
         }
-        public string RunReport(ref DraraLorProps objProps, string sReport, string sDefines, string sStyleSheet) { return ""; }
-        public bool CanBeNewed(long lClass, long lType) { return false; }
+        /// <summary>Runs a report with its defines ("name|value|name|value..."): each define's name in the report
+        /// text gives way to its value, then the search report runs on the encyclopedia of the properties. Returns the
+        /// result XML, "" when nothing meets it; a text that is no report throws the host's error.</summary>
+        public string RunReport(ref DraraLorProps objProps, string sReport, string sDefines, string sStyleSheet)
+        {
+            if (objProps.IsDraralor) return RunDraralorReport(objProps, sReport, "", "", sDefines, sStyleSheet);
+            string[] arrDefines = (sDefines ?? "").Split('|');
+            for (int i = 0; i + 1 < arrDefines.Length; i += 2)
+                if (arrDefines[i].Length > 0) sReport = sReport.Replace(arrDefines[i], arrDefines[i + 1]);
+            try
+            {
+                return RunSearchReport(EncyFor(objProps), sReport);
+            }
+            catch (SAWrapperException e) when (e.IMFErrorCode == IMFERR_REPORTNOINFO)
+            {
+                return "";
+            }
+        }
+        /// <summary>True when the open encyclopedia holds an item of that class and type.</summary>
+        public bool CanBeNewed(long lClass, long lType)
+        {
+            return m_oEncy != null && m_oEncy.m_colItems.Exists(o => o.m_lClass == lClass && o.m_lType == lType);
+        }
         public string DiagramsThatCanBeNewed() { return ""; }
         public string DefinitionsThatCanBeNewed() { return ""; }
-        public bool CanBeEdited(long lClass, long lType) { return false; }
-        public bool CanBeDeleted(long lClass, long lType, string sDDID) { return false; }
+        /// <summary>True when the open encyclopedia holds an item of that class and type.</summary>
+        public bool CanBeEdited(long lClass, long lType)
+        {
+            return m_oEncy != null && m_oEncy.m_colItems.Exists(o => o.m_lClass == lClass && o.m_lType == lType);
+        }
+        /// <summary>True when the open encyclopedia holds the item with that DDID, of that class and type.</summary>
+        public bool CanBeDeleted(long lClass, long lType, string sDDID)
+        {
+            long lDDID;
+            return m_oEncy != null && long.TryParse(sDDID, out lDDID) && m_oEncy.m_colItems.Exists(o => o.m_lDDID == lDDID && o.m_lClass == lClass && o.m_lType == lType);
+        }
         public long CreateDefinition(long lType, string sName) { return 0; }
         public long CreateDefinitionWithProps(long lType, string sName, string sData) { return 0; }
         public long CreateSymbol(long lDiagramDDID, string sName, int iSymbolType) { return 0; }
         public long CreateDiagram(string sName, long lType) { return 0; }
         public long CreateChildDiagram(int iType, int iDDID1, int iDDID2) { return 0; }
         public long DetachChildDiagram(int iType, int iDDID1, int iDDID2) { return 0; }
-        public string GetTypeName(long lClass, long lType) { return ""; }
+        /// <summary>The type name that the open encyclopedia's items of that class and type carry; "" when it has none.</summary>
+        public string GetTypeName(long lClass, long lType)
+        {
+            SAItemData oItem = m_oEncy == null ? null : m_oEncy.m_colItems.Find(o => o.m_lClass == lClass && o.m_lType == lType);
+            return oItem == null ? "" : oItem.m_sTypeName;
+        }
         public string GetDiagramXML(long lDDID) { return ""; }
         public string GetDiagramXML(long lDDID, bool bWithMetaInformation) { return ""; }
         public string GetDiagramDataAsXML(long lDDID) { return ""; }
@@ -88,7 +151,13 @@ namespace SAWrapper
         public long ValidateSymbolData(int iDDID, long lDiagramDDID, string sName, string sXML, ref string sXMLOutput, int iMaxXML) { return 0; }
         public long ValidateDiagramData(long lDiagramDDID, string sName, string sXML, ref string sXMLOutput, int iMaxXML) { return 0; }
         public long ChoicesButton(long lDDID, long lDiagramDDID, string sXML, string sName, long lClass, long lType, string sPropName, string sRestrictList, ref string sXMLOutput, int iMaxXML) { return 0; }
-        public void GetDiagramName(ref DraraLorProps objProps, string sDDID, ref string sName, ref string sType) { }
+        /// <summary>The name and type number of the item (diagram or definition) with this DDID.</summary>
+        public void GetDiagramName(ref DraraLorProps objProps, string sDDID, ref string sName, ref string sType)
+        {
+            SAItemData oItem = ItemFor(objProps, sDDID);
+            sName = oItem.m_sName;
+            sType = oItem.m_lType.ToString();
+        }
         public void GetDiagramNameForSymbolId(ref DraraLorProps objProps, string sDDID, ref string sName, ref string sDiagramDDID, ref string sType) { }
         public void GetOmitDDIDs(ref DraraLorProps objProps, string sDDID, ref string sName, ref string sDiagramDDID, ref string sType, ref Collection colOmitDDIDs) { }
         public void SetInterSave(bool bSave) { }
@@ -108,8 +177,24 @@ namespace SAWrapper
         public int Srvr_Err() { return 0; }
         public void SetCmpFlag(int iFlag) { }
         public void PopulateClctns(Collection colObjs) { }
-        public int Visualize(Collection colObjs, ref string sDNames, ref string sDOpacity, ref string sTimeProp, ref string sTimeEnabled) { return 0; }
-        public string GetSVGContent() { return ""; }
+        /// <summary>Lays the diagrams of the collection (DDIDs) over each other, the first opaque and the others half
+        /// transparent: their names and opacities come back comma-separated and the SVG is kept for GetSVGContent.</summary>
+        public int Visualize(Collection colObjs, ref string sDNames, ref string sDOpacity, ref string sTimeProp, ref string sTimeEnabled)
+        {
+            SAItemData[] arrDiagrams = new SAItemData[colObjs.Count];
+            string[] arrOpacity = new string[colObjs.Count];
+            for (int i = 0; i < arrDiagrams.Length; i++)
+            {
+                arrDiagrams[i] = DiagramFor(null, colObjs[i + 1]);
+                arrOpacity[i] = i == 0 ? "1" : "0.5";
+            }
+            sDNames = string.Join(",", Array.ConvertAll(arrDiagrams, o => o.m_sName));
+            sDOpacity = string.Join(",", arrOpacity);
+            m_sSVGContent = DiagramsSVG(EncyFor(null), arrDiagrams, arrOpacity);
+            return 0;
+        }
+        /// <summary>The SVG of the last visualisation.</summary>
+        public string GetSVGContent() { return m_sSVGContent; }
         public void Delete(int iDDID, long lClass) { }
         public int GetDefinitionTypeForSymbol(int iSymbolMinorType) { return 0; }
         public string GetDisplayedPropertyName(int iSymbolDDID, int iDiagramDDID) { return ""; }

@@ -55,7 +55,7 @@ public class SiteTests
 
     // --- tests ---
 
-    static string Id(WebHost h) { return h.Cookie.Substring("ASP.NET_SessionId=".Length); }
+    internal static string Id(WebHost h) { return h.Cookie.Substring("ASP.NET_SessionId=".Length); }
 
     [Fact]
     public void SessionStartCreatesTheRecordAndSessionEndExitsIt()

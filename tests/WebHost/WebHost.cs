@@ -9,6 +9,9 @@ using System.Text;
 using System.Web;
 using System.Web.Hosting;
 
+// starting several ASP.NET hosts at once fails under Mono: the tests of one assembly run one after the other
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 public sealed class WebHost : IDisposable
 {
     // the runner may shadow-copy the test assembly: its code base is where it was built
@@ -78,7 +81,8 @@ public sealed class WebHost : IDisposable
 
     public void Dispose()
     {
-        try { m_Proxy.Unload(); } catch (Exception) { }
+        // unloaded here and now: domains left to unload at process exit can hang Mono there
+        try { AppDomain.Unload(m_Proxy.Domain); } catch (Exception) { }
         try { Directory.Delete(SiteDir, true); } catch (Exception) { }
     }
 }
@@ -120,11 +124,11 @@ public sealed class WebProxy : MarshalByRefObject
         finally { HttpContext.Current = old; }
     }
 
-    public void Unload() => HttpRuntime.UnloadAppDomain();
+    public AppDomain Domain => AppDomain.CurrentDomain;
 
     sealed class Request : SimpleWorkerRequest
     {
-        readonly string m_Verb, m_ContentType, m_SoapAction, m_Cookie, m_User;
+        readonly string m_Verb, m_ContentType, m_SoapAction, m_Cookie, m_User, m_Path, m_Query;
         readonly byte[] m_Body;
         public readonly WebResponse Response = new WebResponse();
         public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
@@ -133,10 +137,17 @@ public sealed class WebProxy : MarshalByRefObject
             : base(page, query, w)
         {
             m_Verb = verb; m_ContentType = contentType; m_SoapAction = soapAction; m_Cookie = cookie; m_User = user;
+            m_Path = "/" + page; m_Query = query;
             m_Body = body == null ? new byte[0] : Encoding.UTF8.GetBytes(body);
         }
 
         public override string GetHttpVerbName() => m_Verb;
+        // pages in sub-folders: SimpleWorkerRequest alone takes what follows the first '/' as path info
+        public override string GetUriPath() => m_Path;
+        public override string GetFilePath() => m_Path;
+        public override string GetPathInfo() => "";
+        public override string GetFilePathTranslated() => Path.Combine(HttpRuntime.AppDomainAppPath, m_Path.Substring(1));
+        public override string GetRawUrl() => m_Path + (string.IsNullOrEmpty(m_Query) ? "" : "?" + m_Query);
         public override byte[] GetPreloadedEntityBody() => m_Body;
         public override bool IsEntireEntityBodyIsPreloaded() => true;
         public override int GetPreloadedEntityBodyLength() => m_Body.Length;

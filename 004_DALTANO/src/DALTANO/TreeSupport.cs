@@ -58,6 +58,8 @@ namespace DALTANO
 			this.objSState = objSState;
 			newChildren = new ArrayList();
 			survivingNodes = new ArrayList();
+			// The folder size is the site's setting, else LNG_FOLDERSIZE.
+			if (!long.TryParse(System.Configuration.ConfigurationManager.AppSettings[Utilities.FOLDERSIZE], out lFolderSize)) lFolderSize = LNG_FOLDERSIZE;
 		}
 		
 		
