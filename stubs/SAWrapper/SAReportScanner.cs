@@ -138,12 +138,7 @@ namespace SAWrapper
                     objWriter.WriteAttributeString("Number", (iLevel + 1).ToString());
                 }
                 bAny = true;
-                objWriter.WriteStartElement("SAItem");
-                objWriter.WriteAttributeString("DDID", oItem.m_lDDID.ToString());
-                objWriter.WriteAttributeString("Name", oItem.m_sName);
-                objWriter.WriteAttributeString("Type", oItem.m_lType.ToString());
-                objWriter.WriteAttributeString("Class", oItem.m_lClass.ToString());
-                objWriter.WriteAttributeString("TypeName", oItem.m_sTypeName);
+                SAapplication.WriteSAItem(objWriter, oItem);
                 foreach (string sSelect in m_colLevels[iLevel].m_colSelects)
                     WriteProperty(objWriter, sSelect, oItem.GetProperty(Source(sSelect)));
                 if (iLevel + 2 < m_colLevels.Count)

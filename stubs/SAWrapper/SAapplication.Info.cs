@@ -64,7 +64,7 @@ namespace SAWrapper
                 objWriter.WriteEndElement();
                 objWriter.WriteStartElement("SALevel");
                 objWriter.WriteAttributeString("Number", "1");
-                WriteInfoItem(objWriter, oItem);
+                WriteSAItem(objWriter, oItem);
                 foreach (var objProp in oItem.m_colProperties)
                     WriteInfoProperty(objWriter, objProp.Key, objProp.Value);
                 if (oItem.m_colRelations.Count > 0)
@@ -75,7 +75,7 @@ namespace SAWrapper
                     {
                         SAItemData oOther = oEncy.FindItem(objRel.Value);
                         if (oOther == null) continue;
-                        WriteInfoItem(objWriter, oOther);
+                        WriteSAItem(objWriter, oOther);
                         WriteInfoProperty(objWriter, "Relation", objRel.Key);
                         objWriter.WriteEndElement();
                     }
@@ -88,7 +88,8 @@ namespace SAWrapper
             return sbOut.ToString();
         }
 
-        static void WriteInfoItem(XmlWriter objWriter, SAItemData oItem)
+        /// <summary>Opens an SAItem element with the item's attributes, as the report engine writes them.</summary>
+        internal static void WriteSAItem(XmlWriter objWriter, SAItemData oItem)
         {
             objWriter.WriteStartElement("SAItem");
             objWriter.WriteAttributeString("DDID", oItem.m_lDDID.ToString());
