@@ -6,7 +6,6 @@ using System;
 using System.Collections;
 using System.Configuration;
 using System.IO;
-using System.Web.Hosting;
 using DRARALOR;
 
 namespace SAWrapper
@@ -43,7 +42,7 @@ namespace SAWrapper
             objRunner.rptText_access = sReport ?? "";
             // a report file named relative to the site is read from the site's folder
             if (!string.IsNullOrEmpty(sReportFile) && !Path.IsPathRooted(sReportFile))
-                sReportFile = Path.Combine(HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory, sReportFile);
+                sReportFile = Path.Combine(SiteFolder(), sReportFile);
             objRunner.reportfile_access = sReportFile ?? "";
             objRunner.reportname_access = sReportName ?? "";
             objRunner.swgstr_access = sDefines ?? "";

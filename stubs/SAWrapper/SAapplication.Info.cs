@@ -28,8 +28,7 @@ namespace SAWrapper
         /// there is none.</summary>
         internal SAItemData ItemFor(DraraLorProps objProps, string sDDID)
         {
-            long lDDID;
-            SAItemData oItem = long.TryParse(sDDID, out lDDID) ? EncyFor(objProps).FindItem(lDDID) : null;
+            SAItemData oItem = ItemWithDDID(EncyFor(objProps), sDDID);
             if (oItem == null)
                 throw new SAWrapperException(IMFERR_DEFNOACCESS, null);
             return oItem;
@@ -38,8 +37,7 @@ namespace SAWrapper
         /// <summary>The diagram with this DDID; anything else throws the host's error, numbered for the site.</summary>
         internal SAItemData DiagramFor(DraraLorProps objProps, object objDDID)
         {
-            long lDDID;
-            SAItemData oItem = long.TryParse(Convert.ToString(objDDID, CultureInfo.InvariantCulture), out lDDID) ? EncyFor(objProps).FindItem(lDDID) : null;
+            SAItemData oItem = ItemWithDDID(EncyFor(objProps), objDDID);
             if (oItem == null || oItem.m_lClass != SACatalog.CLASS_DIAGRAM)
             {
                 SAWrapperException objErr = new SAWrapperException(IMFERR_DEFNOACCESS, null);
@@ -47,6 +45,13 @@ namespace SAWrapper
                 throw objErr;
             }
             return oItem;
+        }
+
+        /// <summary>The item of the encyclopedia with this DDID (a number or its text); null when there is none.</summary>
+        internal static SAItemData ItemWithDDID(SAEncyData oEncy, object objDDID)
+        {
+            long lDDID;
+            return long.TryParse(Convert.ToString(objDDID, CultureInfo.InvariantCulture), out lDDID) ? oEncy.FindItem(lDDID) : null;
         }
 
         /// <summary>The information report of an item: the item with its properties on the first level and the

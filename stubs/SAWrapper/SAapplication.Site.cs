@@ -3,7 +3,6 @@
 // SAapplication.cs (m_oEncy, FindItem, EncyFor, RunSearchReport, ItemXML, Catalog).
 using System;
 using System.Collections;
-using System.Web.Hosting;
 using Microsoft.VisualBasic;
 using SAException;
 
@@ -27,15 +26,14 @@ namespace SAWrapper
             return DiagramsSVG(EncyFor(objProps), new[] { DiagramFor(objProps, sDDID) }, new[] { "1" });
         }
         /// <summary>The folder the site's style sheets are found under: the application's root folder.</summary>
-        public string getStyleSheetFolder() { return HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory; }
+        public string getStyleSheetFolder() { return SiteFolder(); }
         /// <summary>The information report of the item with this DDID, transformed with the style sheet named (the
         /// information style sheet when none is, handed back through sStyleSheet); "" when there is no such item.</summary>
         public string ExecuteReportForIP(ref DraraLorProps objProps, string sReportFile, string sReportName, ref string sStyleSheet, string sDDID)
         {
             if (objProps.IsDraralor) return RunDraralorReport(objProps, "", sReportFile, sReportName, "", sStyleSheet);
             SAEncyData oEncy = EncyFor(objProps);
-            long lDDID;
-            SAItemData oItem = long.TryParse(sDDID, out lDDID) ? oEncy.FindItem(lDDID) : null;
+            SAItemData oItem = ItemWithDDID(oEncy, sDDID);
             if (oItem == null)
                 return "";
             if (string.IsNullOrEmpty(sStyleSheet))
@@ -56,14 +54,7 @@ namespace SAWrapper
                 sOutput = RunDraralorReport(objProps, sReport, "", "", "", "");
                 return "";
             }
-            try
-            {
-                sOutput = RunSearchReport(EncyFor(objProps), sReport);
-            }
-            catch (SAWrapperException e) when (e.IMFErrorCode == IMFERR_REPORTNOINFO)
-            {
-                sOutput = "";
-            }
+            sOutput = SearchOrNothing(objProps, sReport);
             return "";
         }
         /// <summary>Runs a report with its defines ("name|value|name|value..."): each define's name in the report
@@ -75,6 +66,11 @@ namespace SAWrapper
             string[] arrDefines = (sDefines ?? "").Split('|');
             for (int i = 0; i + 1 < arrDefines.Length; i += 2)
                 if (arrDefines[i].Length > 0) sReport = sReport.Replace(arrDefines[i], arrDefines[i + 1]);
+            return SearchOrNothing(objProps, sReport);
+        }
+        /// <summary>The result XML of a search report on the encyclopedia of the properties; "" when nothing meets it.</summary>
+        string SearchOrNothing(DraraLorProps objProps, string sReport)
+        {
             try
             {
                 return RunSearchReport(EncyFor(objProps), sReport);
@@ -87,14 +83,19 @@ namespace SAWrapper
         /// <summary>True when the open encyclopedia holds an item of that class and type.</summary>
         public bool CanBeNewed(long lClass, long lType)
         {
-            return m_oEncy != null && m_oEncy.m_colItems.Exists(o => o.m_lClass == lClass && o.m_lType == lType);
+            return ItemOfType(lClass, lType) != null;
         }
         public string DiagramsThatCanBeNewed() { return ""; }
         public string DefinitionsThatCanBeNewed() { return ""; }
         /// <summary>True when the open encyclopedia holds an item of that class and type.</summary>
         public bool CanBeEdited(long lClass, long lType)
         {
-            return m_oEncy != null && m_oEncy.m_colItems.Exists(o => o.m_lClass == lClass && o.m_lType == lType);
+            return ItemOfType(lClass, lType) != null;
+        }
+        /// <summary>An item of the open encyclopedia of that class and type; null when none is open or it has none.</summary>
+        SAItemData ItemOfType(long lClass, long lType)
+        {
+            return m_oEncy == null ? null : m_oEncy.m_colItems.Find(o => o.m_lClass == lClass && o.m_lType == lType);
         }
         /// <summary>True when the open encyclopedia holds the item with that DDID, of that class and type.</summary>
         public bool CanBeDeleted(long lClass, long lType, string sDDID)
@@ -111,7 +112,7 @@ namespace SAWrapper
         /// <summary>The type name that the open encyclopedia's items of that class and type carry; "" when it has none.</summary>
         public string GetTypeName(long lClass, long lType)
         {
-            SAItemData oItem = m_oEncy == null ? null : m_oEncy.m_colItems.Find(o => o.m_lClass == lClass && o.m_lType == lType);
+            SAItemData oItem = ItemOfType(lClass, lType);
             return oItem == null ? "" : oItem.m_sTypeName;
         }
         public string GetDiagramXML(long lDDID) { return ""; }

@@ -42,6 +42,12 @@ namespace SAWrapper
             m_iWorkspaceID = 0;
         }
 
+        /// <summary>The folder of the web application the stand-in runs in.</summary>
+        internal static string SiteFolder()
+        {
+            return System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory;
+        }
+
         internal static SACatalog Catalog
         {
             get { return SACatalog.Current; }
