@@ -82,7 +82,7 @@ namespace DALTANO
             if (!string.IsNullOrEmpty(_strReport))
             {
                 //Perform the stored query...
-                strSearchDetails = _strReport;
+                strSearchDetails = HttpUtility.HtmlEncode(_strReport);
                 if (!Utilities.bFindToken(_strReport, "TABULAR 1"))
                     _strReport = "TABULAR 1 {\r\n" + _strReport + "\r\n}";
                 strMyText = MyOutput(_strReport, _strStylesheet);
@@ -109,14 +109,14 @@ namespace DALTANO
                 if (!string.IsNullOrEmpty(Request.Form["text_property1"]))
                 {
                     strSearchDetails = strSearchDetails + "<P>" + Utilities.strFormatLocalString(strGetResourceString("daltano_Propertyvalues"), new string[] { 
-                    Request.Form["text_property1"], Request.Form["drop_comparison1"], strValidateString(Request.Form["text_value1"]) });
+                    HttpUtility.HtmlEncode(Request.Form["text_property1"]), HttpUtility.HtmlEncode(Request.Form["drop_comparison1"]), strValidateString(Request.Form["text_value1"]) });
                     if (!string.IsNullOrEmpty(Request.Form["text_property2"]))
                     {
-                        strSearchDetails = strSearchDetails + " " + Utilities.strFormatLocalString(strGetResourceString("daltano_Anddetails"), new string[] { Request.Form["text_property2"], Request.Form["drop_comparison2"], strValidateString(Request.Form["text_value2"]) 
+                        strSearchDetails = strSearchDetails + " " + Utilities.strFormatLocalString(strGetResourceString("daltano_Anddetails"), new string[] { HttpUtility.HtmlEncode(Request.Form["text_property2"]), HttpUtility.HtmlEncode(Request.Form["drop_comparison2"]), strValidateString(Request.Form["text_value2"]) 
                     });
                         if (!string.IsNullOrEmpty(Request.Form["text_property3"]))
                         {
-                            strSearchDetails = strSearchDetails + " " + Utilities.strFormatLocalString(strGetResourceString("daltano_Anddetails"), new string[] { Request.Form["text_property3"], Request.Form["drop_comparison3"], strValidateString(Request.Form["text_value3"]) 
+                            strSearchDetails = strSearchDetails + " " + Utilities.strFormatLocalString(strGetResourceString("daltano_Anddetails"), new string[] { HttpUtility.HtmlEncode(Request.Form["text_property3"]), HttpUtility.HtmlEncode(Request.Form["drop_comparison3"]), strValidateString(Request.Form["text_value3"]) 
                     });
                         }
                     }
@@ -125,12 +125,12 @@ namespace DALTANO
                 if (!string.IsNullOrEmpty(Request.Form["drop_updated"]))
                 {
                     strSearchDetails = strSearchDetails + "<P>" + Utilities.strFormatLocalString(strGetResourceString("daltano_Updateddetails"), new string[] { 
-                    Request.Form["drop_updated"] }) + "</P>";
+                    HttpUtility.HtmlEncode(Request.Form["drop_updated"]) }) + "</P>";
                 }
                 if (!string.IsNullOrEmpty(Request.Form["drop_class"]))
                 {
                     strSearchDetails = strSearchDetails + "<P>" + Utilities.strFormatLocalString(strGetResourceString("daltano_Classdetails"), new string[] { 
-                    Request.Form["drop_class"] }) + "</P>";
+                    HttpUtility.HtmlEncode(Request.Form["drop_class"]) }) + "</P>";
                 }
                 if (!string.IsNullOrEmpty(Request.Form["drop_type"]) && !Request.Form["drop_type"].Contains("All Types"))
                 {
@@ -251,9 +251,9 @@ namespace DALTANO
         {
             //If the string is not valid (ie, contains both types of quote), append a notice that it is ignored...
             if (!blnValidString(v_str))
-                return v_str + strGetResourceString("daltano_Ignoredquote");
+                return HttpUtility.HtmlEncode(v_str) + strGetResourceString("daltano_Ignoredquote");
             else
-                return v_str;
+                return HttpUtility.HtmlEncode(v_str);
         }
 
         private bool blnValidString(string v_str)

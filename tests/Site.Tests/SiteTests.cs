@@ -121,6 +121,7 @@ public class SiteTests
             r = h.PostForm("searchresults.aspx", "text_reportstring", "SELECT \"Name\" WHERE \"Description\" like \"*customer*\" IGNORECASE");
             Assert.Contains(">Customer Number<", r.Body);
             Assert.Contains(">Customer Data Model<", r.Body);
+            Assert.Contains("SELECT &quot;Name&quot; WHERE", r.Body);
             Assert.DoesNotContain("Order Handling", r.Body);
 
             // a posted stylesheet is used only from the stylesheets folder
