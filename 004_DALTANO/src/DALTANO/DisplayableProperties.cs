@@ -12,7 +12,6 @@ namespace DALTANO
     private const string STATE = "State";
     private const string PROPERTY_NODE_XPATH = "SAEdit/SAProperty";
     
-    private static ArrayList properties;
     public DisplayableProperties()
     {
     }
@@ -25,7 +24,7 @@ namespace DALTANO
     
     public static string GetDisplayablePropertiesXML(string definitionProperties, string symbolProperties, string symbolDDID, string additionalProperty)
     {
-      properties = new ArrayList();
+      ArrayList properties = new ArrayList();
       properties.Add(AD_HOC);
       properties.Add(PROCESS_CHARACTER);
       properties.Add(STEREOTYPE);
