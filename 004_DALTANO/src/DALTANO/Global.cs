@@ -34,14 +34,17 @@ namespace DALTANO
 			SessionState mySession = null;
             // Indexing a VB Collection with a missing key throws, so the catch is what creates and
             // registers a new record.
-            try
+            lock (sessions)
             {
-                mySession = ((SessionState)(sessions[Session.SessionID]));
-            }
-            catch (Exception ex)
-            {
-                mySession = new SessionState();
-                sessions.Add(mySession, Session.SessionID,null,null);
+                try
+                {
+                    mySession = ((SessionState)(sessions[Session.SessionID]));
+                }
+                catch (Exception ex)
+                {
+                    mySession = new SessionState();
+                    sessions.Add(mySession, Session.SessionID,null,null);
+                }
             }
             // Runs for both new and reused records, so a restarted session gets fresh times and
             // state.
@@ -66,10 +69,14 @@ namespace DALTANO
 		public void Session_End(System.Object sender, System.EventArgs e)
 		{
 			Microsoft.VisualBasic.Collection sessions = (Microsoft.VisualBasic.Collection)Application["Sessions"];
-			// Throws if the key is missing, for example after the application restarted.
-			SessionState session = (SessionState) sessions[Session.SessionID];
-			// Removed before cleanup so no request finds a record that is being torn down.
-			sessions.Remove(Session.SessionID);
+			SessionState session;
+			lock (sessions)
+			{
+				// Throws if the key is missing, for example after the application restarted.
+				session = (SessionState) sessions[Session.SessionID];
+				// Removed before cleanup so no request finds a record that is being torn down.
+				sessions.Remove(Session.SessionID);
+			}
 			session.ExitApp();
 			session = null;
 		}
