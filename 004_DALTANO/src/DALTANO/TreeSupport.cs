@@ -333,6 +333,13 @@ namespace DALTANO
 							}
 						}
 					}
+					else
+					{
+						foreach (TreeNode currentNode in this.newChildren)
+						{
+							this.UpdateParentWithChild(currentNode, isfirsttime);
+						}
+					}
 				}
 			}
 		}
@@ -431,10 +438,22 @@ namespace DALTANO
 			}
 			if (sameNode == null && !isFirstTime)
             {
-				AddNewNodeToDummyNode(newNode);
-				// The new node may have become the first or last entry of its folder, so the
-				// folder caption is rebuilt from its current first and last children.
-				UpdateDummyNodeCaption(ref newNode);
+				if (this.newChildren.Count > lFolderSize && lFolderSize > LNG_FOLDERALL)
+				{
+					AddNewNodeToDummyNode(newNode);
+					// The new node may have become the first or last entry of its folder, so the
+					// folder caption is rebuilt from its current first and last children.
+					UpdateDummyNodeCaption(ref newNode);
+				}
+				else
+				{
+					int spotForNewNode = System.Convert.ToInt32(this.FindSpotForNewNode(newNode.ToolTip));
+					if (spotForNewNode == LNG_FOLDERALL) {
+						parentNode.ChildNodes.Add(newNode);
+					} else {
+						parentNode.ChildNodes.AddAt(spotForNewNode, newNode);
+					}
+				}
 				sameNode = newNode;
 			} else if (sameNode == null) {
 				parentNode.ChildNodes.Add(newNode);
