@@ -349,7 +349,7 @@ namespace DALTANO
             if ((r_exp != null))
             {
                 strReturn = r_exp.Message;
-                if ((r_exp.Data != null))
+                if ((r_exp.Data != null) && r_exp.Data.Contains("m_ErrorNumber"))
                 {
                     long errNo = Conversions.ToLong(r_exp.Data["m_ErrorNumber"]);
 
