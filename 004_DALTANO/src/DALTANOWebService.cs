@@ -127,7 +127,16 @@ public class DALTANOWebService : WebService
 		oSessionState.m_dtLogonDateTime = DateAndTime.Now;
 		oSessionState.m_dtLastDateTime = DateAndTime.Now;
 
-		oSessionsVC.Add(oSessionState, oSessionState.m_sSessionID, null, null);
+		lock (oSessionsVC)
+		{
+			if (Utils.intGetUserCount(ref oSessionsVC) >= iMaxSessions)
+			{
+				oResult.sErrorMsg = strGetResourceString("SAWS_MaxDesktopHeapmaxedout");
+				oSessionState.ExitApp();
+				return oResult;
+			}
+			oSessionsVC.Add(oSessionState, oSessionState.m_sSessionID, null, null);
+		}
 		
 		// -- return session id to client --
 		
@@ -945,7 +954,10 @@ public class DALTANOWebService : WebService
 		try
 		{
 			oSessionsVC = (Collection)Application["SAWS_Sessions"];
-			oSessionState = (SessionState)oSessionsVC[sSessionId];
+			lock (oSessionsVC)
+			{
+				oSessionState = (SessionState)oSessionsVC[sSessionId];
+			}
 		}
 		catch (Exception eExc) 
 		{
@@ -966,7 +978,10 @@ public class DALTANOWebService : WebService
 		try
 		{
 			Collection oSessionsVC = (Collection)Application["SAWS_Sessions"];
-			oSessionsVC.Remove(sSessionId);
+			lock (oSessionsVC)
+			{
+				oSessionsVC.Remove(sSessionId);
+			}
 		}
 		catch (Exception eExc) 
 		{

@@ -120,36 +120,40 @@ public class Global : System.Web.HttpApplication
         int iReturnCode = 0;
         Collection colSessions;
         colSessions = (Collection)Application["SAWS_Sessions"];
-        count = colSessions.Count;
-        if (count <= 0)
-            return iReturnCode;
-        // One timestamp for the whole pass, so every session is measured against the same moment.
-        DateTime dtNow = DateAndTime.Now;
-        SessionState objSState;
-        TimeSpan tsTime;        
-        WindowsImpersonationContext wiContext = m_WinIdentity.Impersonate();
-        for (i = count; i >= 1; i += -1)
+        // Requests add and remove sessions on other threads, so the pass holds the list's lock.
+        lock (colSessions)
         {
-            objSState = (SessionState)colSessions[i];
-            tsTime = dtNow.Subtract(objSState.m_dtLastDateTime);
-            // Strictly greater, so with a 20 minute timeout a session idle for exactly 20 minutes
-            // survives this pass.
-            if (tsTime.TotalMinutes > m_iSessionTimeOutMinutes)
+            count = colSessions.Count;
+            if (count <= 0)
+                return iReturnCode;
+            // One timestamp for the whole pass, so every session is measured against the same moment.
+            DateTime dtNow = DateAndTime.Now;
+            SessionState objSState;
+            TimeSpan tsTime;        
+            WindowsImpersonationContext wiContext = m_WinIdentity.Impersonate();
+            for (i = count; i >= 1; i += -1)
             {
-                if (objSState.m_eState == Utils.enuSessionState.SAEncyOpen | objSState.m_eState == Utils.enuSessionState.SAServerStarted)
+                objSState = (SessionState)colSessions[i];
+                tsTime = dtNow.Subtract(objSState.m_dtLastDateTime);
+                // Strictly greater, so with a 20 minute timeout a session idle for exactly 20 minutes
+                // survives this pass.
+                if (tsTime.TotalMinutes > m_iSessionTimeOutMinutes)
                 {
-                    try {
-                        Utils.WriteEventLogInfo(" DALTANOWebService Cleanup, about to call SAExit - " + WindowsIdentity.GetCurrent().Name);
-                        objSState.ExitApp();
-                        Utils.WriteEventLogInfo(" DALTANOWebService Cleanup, Done SAExit");
-                    } catch (Exception en) {
-                        Utils.WriteEventLogInfo(" DALTANOWebService Cleanup, SAExit call failed - " + en.Message);
+                    if (objSState.m_eState == Utils.enuSessionState.SAEncyOpen | objSState.m_eState == Utils.enuSessionState.SAServerStarted)
+                    {
+                        try {
+                            Utils.WriteEventLogInfo(" DALTANOWebService Cleanup, about to call SAExit - " + WindowsIdentity.GetCurrent().Name);
+                            objSState.ExitApp();
+                            Utils.WriteEventLogInfo(" DALTANOWebService Cleanup, Done SAExit");
+                        } catch (Exception en) {
+                            Utils.WriteEventLogInfo(" DALTANOWebService Cleanup, SAExit call failed - " + en.Message);
+                        }
                     }
+                    colSessions.Remove(i);
+                    iReturnCode = iReturnCode + 1;
                 }
-                colSessions.Remove(i);
-                iReturnCode = iReturnCode + 1;
-            }
-        }        
+            }        
+        }
         return iReturnCode;
     }
 }
