@@ -112,7 +112,7 @@ namespace DRARALOR
 								// table.
 								if (reader.Name.Equals("Operator") && !validOperator(ref gl, reader.Value)){
 									throw new UserException(string.Format(new LocalizedString().getResourceStr("InvalidOperator"),reader.Value));
-								} else if (reader.Value.Equals("starts with") && reader.Name.Equals("Operator")){
+								} else if (reader.Value.ToLower().Equals("starts with") && reader.Name.Equals("Operator")){
 									// change starts with to like
 									writer.WriteAttributeString(reader.Name,"like");
 									bwild = true;
