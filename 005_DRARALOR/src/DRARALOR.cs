@@ -646,6 +646,8 @@ namespace DRARALOR
                 
                 Logger l = new Logger(gl.logfolder);
                 l.LogReport(gl);
+                if (reportfile == null)
+                    reportfile = "";
                 if (reportfile.Length == 0 && gl.reportname.Length == 0 && gl.rptText.Length == 0)
                 {
                     throw new SQLGeneratorException(new LocalizedString().getResourceStr("NoReport"));
@@ -813,8 +815,17 @@ namespace DRARALOR
                             }
                             else if (j == dt.Rows.Count)
                             {
-                                newtable.ImportRow(r);
                                 String[] rpttmp = fi.Name.Split(".".ToCharArray());
+                                if (lID != Convert.ToInt32(r["L1_ID_ND"]))
+                                {
+                                    XMLOutput xmlprev = new XMLOutput();
+                                    repnames.Remove(lID.ToString());
+                                    gl.xmloutfile = gl.tempfolder + rpttmp[0] + "_" + gl.reportname + "_" + lID + ".xml";
+                                    xmlprev.RunGenerateXML(ref gl, "", "", reportfile, schema_generated, newtable, ref tmpreport);
+                                    newtable.Clear();
+                                    lID = Convert.ToInt32(r["L1_ID_ND"]);
+                                }
+                                newtable.ImportRow(r);
                                 // Ids that produced rows are removed from repnames, so the loop
                                 // after this one writes files only for parent ids that returned no
                                 // rows.

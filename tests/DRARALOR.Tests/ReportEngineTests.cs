@@ -210,7 +210,9 @@ public class ReportEngineTests : IDisposable
   {
     string strOut = "", strErr = "";
     Hashtable metamodel = null;
-    Assert.False(NewRunner(JoinSearch).RunReport(ref strOut, ref strErr, ref metamodel));
+    SAReportRunner r = NewRunner(JoinSearch);
+    r.reportfile_access = null;  // a caller that gives the report text and no report file
+    Assert.False(r.RunReport(ref strOut, ref strErr, ref metamodel));
     Assert.NotEqual("", strErr);
     Assert.DoesNotContain("parsing", strErr);
     Assert.DoesNotContain("Object reference", strErr);
