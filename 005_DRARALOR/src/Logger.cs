@@ -32,9 +32,8 @@ namespace DRARALOR
 		}
 		public Logger()
 		{
-			// With no path, every logging method throws on filename.Length because filename is
-			// null.
-			filename = null;
+			// With no path, logging is turned off.
+			filename = "";
 		}
 
 		//Creates the filename of the log file
