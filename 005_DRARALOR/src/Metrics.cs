@@ -86,9 +86,9 @@ namespace DRARALOR
 		}
         public string UpdateTimeFunction(string curtable, Globals gl)
 		{
-			// Style 100 gives "mon dd yyyy hh:miAM"; CHAR(8) truncates it first, so right(...,7)
-			// takes the last 7 of those 8 characters, not the time.
-			return "right(convert(CHAR(8), " +  curtable +".UpdateDate,100),7)";
+			// Style 100 gives "mon dd yyyy hh:miAM"; right(...,7)
+			// takes the last 7 characters, the time.
+			return "right(convert(varchar, " +  curtable +".UpdateDate,100),7)";
 		}
         public string FrozenByFunction(string curtable, Globals gl)
 		{
