@@ -37,6 +37,9 @@ namespace DRARALOR
 
       m_xmlDoc = new XmlDocument();
       m_strError = "";
+      m_bUserAbort = false;
+      m_lngValueCount = 0;
+      m_lngLevelCount = 0;
 
       blnResult = base.Parse();
 
@@ -290,7 +293,7 @@ namespace DRARALOR
 
     /// <summary>
     /// Lets validation and token-extraction failures in OnReduce stop the base parser. The flag is
-    /// never cleared once set, so a later parse on the same instance also aborts.
+    /// cleared at the start of each parse.
     /// </summary>
     protected override bool UserAbort()
     { 
@@ -1378,7 +1381,7 @@ namespace DRARALOR
         break; 
 
         case    (144): 
-          stackdata.strXMLInFragment = "SupReportProp";
+          stackdata.strXMLInFragment = "SubReportProp";
         break; 
 
         case    (145): 
