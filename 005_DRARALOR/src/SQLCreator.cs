@@ -6,6 +6,7 @@ using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Globalization;
 namespace DRARALOR
 {
 	internal class SQLcreator
@@ -741,7 +742,7 @@ namespace DRARALOR
 				{
 					identity_col_there = true;
 				}
-				if(this.partial_orderbys.Length > 0)
+				if(dispname.Length > 0 && this.partial_orderbys.Length > 0)
 				{
 					this.partial_orderbys.Append(",");
 				}
@@ -918,7 +919,12 @@ namespace DRARALOR
 		private String padvalue(String theValue,int datatype)
 		{
 			if(datatype == 1)
-			return theValue;
+			{
+				decimal number;
+				if(!Decimal.TryParse(theValue, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite, CultureInfo.InvariantCulture, out number))
+					throw new SQLGeneratorException(new LocalizedString().getResourceStr("INVALIDDATATYPE"));
+				return theValue;
+			}
 			else if(datatype ==2)
 			return "UPPER(" + "'" + theValue+ "'" +")";
 			else
