@@ -74,9 +74,10 @@ namespace DRARALOR
 			//keep looking for "from"
 			while (!needtoexit)
 			{
-				// This is a case-sensitive search for the bare substring "from", so it also
-				// matches inside identifiers, and "FROM" is never matched.
-				fromindex = sql.IndexOf("from");
+				// This is a case-sensitive search for the whole word "from", so "FROM" is never
+				// matched.
+				Match frommatch = Regex.Match(sql, @"\bfrom\b");
+				fromindex = frommatch.Success ? frommatch.Index : -1;
 				if (fromindex == -1)
 				{
 					//no more from, append the rest of the string
@@ -116,8 +117,8 @@ namespace DRARALOR
 		private string formatfields(string fields,
 			string tablename)
 		{
-			// For an empty field list this returns an empty string, and callers still add a comma
-			// around that result.
+			// For an empty field list this returns an empty string, and callers leave out the
+			// comma around that result.
 			if (fields.Length == 0)
 				return "";
 			StringBuilder newfields = new StringBuilder();
@@ -162,15 +163,15 @@ namespace DRARALOR
 			{   
 				//combine the first 2 queries into one
 				maxpartialtables++;
-				// Regex.Replace rewrites every "from" in the first two queries, not just the
-				// first, and it matches the four letters anywhere, even inside a word.
-				string newsql = Regex.Replace(queries[0].ToString(), "from", 
+				// Regex.Replace rewrites every whole-word "from" in the first two queries,
+				// except an internal "from metadata where".
+				string newsql = Regex.Replace(queries[0].ToString(), @"\bfrom\b(?! metadata where)", 
 					" into #partial1 from ");
 				// The counter goes up once for each temp table made. After #partial1, #partial2
 				// and #partial3 it is 3, which numbers the next composite table.
 				maxpartialtables++;
 				formattedqueries.Add(newsql);
-				newsql = Regex.Replace(queries[1].ToString(), "from", 
+				newsql = Regex.Replace(queries[1].ToString(), @"\bfrom\b(?! metadata where)", 
 					" into #partial2 from ");
 				maxpartialtables++;
 				formattedqueries.Add(newsql);
@@ -187,10 +188,13 @@ namespace DRARALOR
 					prev_outerjoin--;
 					outerjoin_level[0] = prev_outerjoin.ToString();
 				}
+				string ob1 = formatfields(orderbyfields[0].ToString(), "p1");
+				string ob2 = formatfields(orderbyfields[1].ToString(), "p2");
 				stmt += outerjoin_level[0] + 
-					"_ID_ND=p2.L" + outerjoin_level[0] + "_ID_ND" +
-					" order by " + formatfields(orderbyfields[0].ToString(), "p1") +
-					" , " + formatfields(orderbyfields[1].ToString(), "p2");								
+					"_ID_ND=p2.L" + outerjoin_level[0] + "_ID_ND";
+				if ((ob1.Length > 0) || (ob2.Length > 0))
+					stmt += " order by " + ob1 +
+						(((ob1.Length > 0) && (ob2.Length > 0)) ? " , " : "") + ob2;
 				maxpartialtables++;
 				formattedqueries.Add(stmt);
 				if (queries.Count == 2)
@@ -259,9 +263,8 @@ namespace DRARALOR
 					{
 						select_cols = formatfields(orderbyfields[x].ToString(), "p1");
 						// A comma is left out when an order-by list is empty, so blank lists add
-						// nothing. If the first list is empty while later ones are not, the text
-						// can still start with a comma.
-						if ((x > 0) && (select_cols.Length > 0))
+						// nothing. No comma is written before the first non-empty list.
+						if (!sb.ToString().EndsWith(" order by ") && (select_cols.Length > 0))
 							sb.Append(",");
 						sb.Append(select_cols);
 					}//for
@@ -269,9 +272,13 @@ namespace DRARALOR
 					select_cols = formatfields(orderbyfields[partialtable].ToString(), "p2");
 					if (select_cols.Length > 0)
 					{
-						sb.Append(",");
+						if (!sb.ToString().EndsWith(" order by "))
+							sb.Append(",");
 						sb.Append(formatfields(orderbyfields[partialtable].ToString(), "p2"));
 					}
+					// With every order-by list empty, the order by is left out.
+					if (sb.ToString().EndsWith(" order by "))
+						sb.Length -= " order by ".Length;
 					formattedqueries.Add(sb.ToString());
 					partialtable++;
 					prevtable += 2;
