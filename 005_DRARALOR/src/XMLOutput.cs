@@ -179,7 +179,8 @@ namespace DRARALOR
             foreach (DataRow chilx in dt.Rows)
             {
                 changed = determinechangedlevels(chilx);
-                if (changed != -999)
+                // A count of 0 after the first row means no key changed, so the row adds nothing.
+                if (changed != -999 && !(changed == 0 && ddids[0] != -1))
                 {
                     createEndElements(changed, ref suspendrow, ref currentlevel);
                     int ck;
@@ -494,6 +495,11 @@ namespace DRARALOR
                             {
                                 writer.WriteAttributeString(reader.Name, reader.Value);
                             }
+                            reader.MoveToElement();
+                            if (reader.IsEmptyElement)
+                            {
+                                writer.WriteEndElement();
+                            }
                         }
                         else
                         {
@@ -692,7 +698,7 @@ namespace DRARALOR
                     if (myuaw.Equals((string)myhashtable["Name"]))
                     {
                         needtodo = true;
-                        metaedittype = (string)myhashtable["EditType"];
+                        metaedittype = (string)myhashtable["EditType"] ?? "";
                         temphead = (string)myhashtable["Label"];
                     }
                 }
