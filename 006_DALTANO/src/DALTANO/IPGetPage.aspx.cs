@@ -382,7 +382,7 @@ namespace DALTANO
             
             if (O_Pos > 0)
             {
-                C_Pos = Strings.InStr(strBody, "</script>", CompareMethod.Text);
+                C_Pos = Strings.InStr(O_Pos, strBody, "</script>", CompareMethod.Text);
                 strScriptContent = Strings.Mid(strBody, O_Pos, C_Pos - O_Pos + "</script>".Length);
             }
 
