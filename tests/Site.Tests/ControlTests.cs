@@ -124,6 +124,11 @@ void Page_PreRender(object s, EventArgs e) { Response.Write(""["" + l.FormatList
             r = PostBack(h, "oneof.aspx", r, "o$ctlTextBox", "Pump ", "o$ctlTextFName", "Pump (42)", "o$txtChoiceStatus", "y");
             Assert.Contains("[Pump |Pump (42)]", r.Body);
             Assert.DoesNotContain("Valve", r.Body);
+            // Define stays enabled for a value with an id; a value whose "(" is not closed has none
+            Assert.DoesNotMatch("name=\"o\\$btnDefine\"[^>]* disabled=", r.Body);
+            r = PostBack(h, "oneof.aspx", r, "o$ctlTextBox", "Pump (draft", "o$ctlTextFName", "Pump (draft", "o$txtChoiceStatus", "y", "o$btnChoices", "Choices");
+            Assert.Equal(200, r.Status);
+            Assert.Matches("name=\"o\\$btnDefine\"[^>]* disabled=\"disabled\"", r.Body);
 
             // list-of: joined with its separator in the hidden box, split again for display and saving
             r = h.Get("listof.aspx");

@@ -693,13 +693,20 @@ namespace DALTANO
         {
             get
             {
-                bool IsReadOnly = ctlTextBox.ReadOnly;
+                bool IsReadOnly = ctlTextBox.ReadOnly || ctlTextBox.Attributes["readonly"] != null;
                 return IsReadOnly;
             }
 
             set
             {
-                ctlTextBox.Attributes.Add("readonly", "readonly");
+                if (value)
+                {
+                    ctlTextBox.Attributes.Add("readonly", "readonly");
+                }
+                else
+                {
+                    ctlTextBox.Attributes.Remove("readonly");
+                }
             }
         }
 
@@ -793,7 +800,7 @@ namespace DALTANO
                 string sValue = GetSave();
                 // Same id test as in the Text setter, but made on the saved full value, because
                 // the visible text has had its id stripped.
-                if (Operators.CompareString(sValue, string.Empty, false) != 0 && Operators.CompareString(getRefddID(ref sValue), "0", false) != 0)
+                if (Operators.CompareString(sValue, string.Empty, false) == 0 || Operators.CompareString(getRefddID(ref sValue), "0", false) == 0)
                 {
                     btnDefine.Enabled = false;
                 }
@@ -819,7 +826,10 @@ namespace DALTANO
                 sValue = sValue.Substring(checked(iIndex + 1));
                 iIndex = sValue.IndexOf(")");
                 // The id ends at the first ")" after the last "(", so "A (7) x" gives "7".
-                getRefddID = sValue.Substring(0, iIndex);
+                if (iIndex >= 0)
+                {
+                    getRefddID = sValue.Substring(0, iIndex);
+                }
             }
 
             return getRefddID;
