@@ -230,11 +230,18 @@ namespace DALTANO
         {
             get
             {
-                return ctlTextBox.ReadOnly;
+                return ctlTextBox.Attributes["readonly"] != null;
             }
             set
             {
-                ctlTextBox.Attributes.Add("readonly", "readonly");
+                if (value)
+                {
+                    ctlTextBox.Attributes.Add("readonly", "readonly");
+                }
+                else
+                {
+                    ctlTextBox.Attributes.Remove("readonly");
+                }
             }
         }
 
