@@ -247,7 +247,7 @@ namespace MIDENIA {
     /// </summary>
     [ComImport()]
     [Guid("DAE1EF62-A052-4AC4-A9F8-DB8B56B78D52")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(4240)]
     public interface __Application {
         
