@@ -1,5 +1,5 @@
 // Stand-in for the modelling tool's host library SAWrapper (not in the repository): the SAapplication members that
-// only the web site's SAManager (004_DALTANO/src/DALTANO/SAManager.cs) calls. They answer from the same data as
+// only the web site's SAManager (web/DALTANO/SAManager.cs) calls. They answer from the same data as
 // SAapplication.cs (m_oEncy, FindItem, EncyFor, RunSearchReport, ItemXML, Catalog).
 using System;
 using System.Collections;
