@@ -1,4 +1,4 @@
-// Tests of the DALTANO web site's library of controls (issue 7): the edit controls, the report and link controls and
+// Tests of the DALTANO web site's library of controls: the edit controls, the report and link controls and
 // the browser tree, each placed in a page of its own that the test writes into the temporary copy of the site.
 using System;
 using System.Collections.Generic;

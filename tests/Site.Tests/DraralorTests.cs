@@ -1,4 +1,4 @@
-// Tests of DraraLor mode (issue 8): with the DRARALOR connection named in web.config a search goes through the
+// Tests of DraraLor mode: with the DRARALOR connection named in web.config a search goes through the
 // SAWrapper stand-in to DRARALOR.SAReportRunner; without it the stand-in runs it. The record is logged in as
 // default.aspx leaves it after the licence check, m_IsDraralor taken from GetDraralor.
 using System.Data.SqlClient;

@@ -1,5 +1,5 @@
 // Tests of the site's information page (ip/getpage.aspx), its matrix pop-up (ip/popMatrix.aspx) and the
-// visualisation page (ShowVisualization.aspx) (issue 6), run through the site started in-process by WebHost, behind
+// visualisation page (ShowVisualization.aspx), run through the site started in-process by WebHost, behind
 // the licence check as SiteTests.LogIn leaves the session's record.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// Tests of the DALTANO web site (issue 5): the session record, the login page and the search page, each run through
+// Tests of the DALTANO web site: the session record, the login page and the search page, each run through
 // the site started in-process by WebHost. Searches begin behind the licence check: the test fills the session's
 // record as a successful login leaves it.
 using System.IO;

@@ -40,7 +40,7 @@ namespace DALTANO
 		public bool isBrowser;
 		public bool isFolder;
 		
-		//Fix for Bug 1716571 - Populate node in chunk of 1000
+		//Populate node in chunk of 1000
 		private const string YES = "y";
 		
 		private const long LNG_FOLDERSIZE = 1000;
@@ -136,7 +136,7 @@ namespace DALTANO
                 node.Collapse();
             }
 
-			//Fix for Bug 1716571 - Populate node in chunk of 1000
+			//Populate node in chunk of 1000
 			if (isNameCaption) {
 				node.ToolTip = node.DefaultTooltip;
 			} else {
@@ -168,7 +168,7 @@ namespace DALTANO
             if (this.isBrowser || this.isFolder) {
                 node.Collapse();
             }
-			//Fix for Bug 1716571 - Populate node in chunk of 1000
+			//Populate node in chunk of 1000
 			node.ToolTip = node.DefaultTooltip;
             return node;
 		}
