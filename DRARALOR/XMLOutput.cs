@@ -551,8 +551,7 @@ namespace DRARALOR
             int year = Convert.ToInt32(valueprop.Trim().Substring(0, 4));
             int day = Convert.ToInt32(valueprop.Trim().Substring(6, 2));
             int month = Convert.ToInt32(valueprop.Trim().Substring(4, 2));
-            DateTime dt = new DateTime(year, month, day, 0, 0, 0);
-            return dt;
+            return new DateTime(year, month, day, 0, 0, 0);
         }
 
         private DateTime ConvertToTime(string valueprop)
@@ -561,8 +560,7 @@ namespace DRARALOR
             int hour = Convert.ToInt32(valueprop.Trim().Substring(0, 2));
             int minute = Convert.ToInt32(valueprop.Trim().Substring(2, 2));
             int second = Convert.ToInt32(valueprop.Trim().Substring(4, 2));
-            DateTime dt = new DateTime(1, 1, 1, hour, minute, second);
-            return dt;
+            return new DateTime(1, 1, 1, hour, minute, second);
         }
 
         private string FindRelatedValue(XmlDocument reldoc, string relprop)

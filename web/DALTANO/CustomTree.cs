@@ -18,8 +18,7 @@ namespace DALTANO {
             // The framework creates nodes through this method when it rebuilds the tree. Returning
             // a CustomTreeNode makes the overridden render methods apply to those nodes. isRoot is
             // always false here.
-            System.Web.UI.WebControls.TreeNode node = new CustomTreeNode(this, false);
-            return node;
+            return new CustomTreeNode(this, false);
         }
     }
 }

@@ -85,8 +85,7 @@ namespace DALTANO {
         /// </summary>
         public string DDID{
             get{
-                string sRet = strDDID;
-                return sRet;
+                return strDDID;
             }
         }
         /// <summary>
@@ -94,8 +93,7 @@ namespace DALTANO {
         /// </summary>
         public string SAClass {
             get {
-                string sRet = strClass;
-                return sRet;
+                return strClass;
             }
         }
         /// <summary>
@@ -103,8 +101,7 @@ namespace DALTANO {
         /// </summary>
         public string SAType {
             get {
-                string sRet = strType;
-                return sRet;
+                return strType;
             }
         }
         /// <summary>

@@ -18,8 +18,7 @@ namespace DALTANO
     
     public static string GetDisplayablePropertiesXML(string definitionProperties, string symbolProperties, string symbolDDID)
     {
-      string returnString = GetDisplayablePropertiesXML(definitionProperties, symbolProperties, symbolDDID, null);
-      return returnString;
+      return GetDisplayablePropertiesXML(definitionProperties, symbolProperties, symbolDDID, null);
     }
     
     public static string GetDisplayablePropertiesXML(string definitionProperties, string symbolProperties, string symbolDDID, string additionalProperty)
@@ -84,8 +83,7 @@ namespace DALTANO
         }
       }
       
-      string returnString = definitionPropertiesDocument.OuterXml;
-      return returnString;
+      return definitionPropertiesDocument.OuterXml;
     }
   }
 }

@@ -540,8 +540,7 @@ namespace DALTANO
         {
             get
             {
-                var profile = (DefaultProfile)Context.Profile;
-                return profile;
+                return (DefaultProfile)Context.Profile;
             }
         }
 
@@ -549,8 +548,7 @@ namespace DALTANO
         {
             get
             {
-                var applicationInstance = (DALTANO.Global)Context.ApplicationInstance;
-                return applicationInstance;
+                return (DALTANO.Global)Context.ApplicationInstance;
             }
         }
 
@@ -609,8 +607,7 @@ namespace DALTANO
         {
             get
             {
-                string Text = ctlTextBox.Text;
-                return Text;
+                return ctlTextBox.Text;
             }
 
             // Display shows only the text before the last "(", e.g. "Pump (42)" shows "Pump " with
@@ -652,8 +649,7 @@ namespace DALTANO
             {
                 // Label is stored HTML-encoded in the cell and decoded on read, so callers pass
                 // and get back plain text.
-                string Label = Server.HtmlDecode(cellLabel.Text);
-                return Label;
+                return Server.HtmlDecode(cellLabel.Text);
             }
 
             set
@@ -670,8 +666,7 @@ namespace DALTANO
         {
             get
             {
-                bool ChoicesClicked = m_choicesClicked;
-                return ChoicesClicked;
+                return m_choicesClicked;
             }
 
             set
@@ -684,8 +679,7 @@ namespace DALTANO
         {
             get
             {
-                Button ChoicesButton = btnChoices;
-                return ChoicesButton;
+                return btnChoices;
             }
         }
 
@@ -693,8 +687,7 @@ namespace DALTANO
         {
             get
             {
-                bool IsReadOnly = ctlTextBox.ReadOnly || ctlTextBox.Attributes["readonly"] != null;
-                return IsReadOnly;
+                return ctlTextBox.ReadOnly || ctlTextBox.Attributes["readonly"] != null;
             }
 
             set
@@ -714,8 +707,7 @@ namespace DALTANO
         {
             get
             {
-                string SAClass = m_SAClass;
-                return SAClass;
+                return m_SAClass;
             }
 
             set
@@ -734,8 +726,7 @@ namespace DALTANO
         {
             get
             {
-                string SAType = m_SAType;
-                return SAType;
+                return m_SAType;
             }
 
             set
@@ -748,8 +739,7 @@ namespace DALTANO
         {
             get
             {
-                string Tag = ctlTag.Text;
-                return Tag;
+                return ctlTag.Text;
             }
 
             set
@@ -762,8 +752,7 @@ namespace DALTANO
         {
             get
             {
-                string Err = ctlErr.Text;
-                return Err;
+                return ctlErr.Text;
             }
 
             set
@@ -774,8 +763,7 @@ namespace DALTANO
 
         public string GetSave()
         {
-            string GetSave = ctlTextFName.Text;
-            return GetSave;
+            return ctlTextFName.Text;
         }
 
         /// <summary>

@@ -36,51 +36,43 @@ namespace DALTANO
 		
 		public string GetIPTemplates()
 		{
-			string res = m_SA.GetIPTemplates();
-			return res;
+			return m_SA.GetIPTemplates();
 		}
 		
 		public string GetDraralor()
 		{
 			// The wrapper result is turned into text through the VisualBasic conversion rules, so
 			// callers compare against that string form, not a bool.
-			string res = Conversions.ToString(m_SA.isDraralor());
-			return res;
+			return Conversions.ToString(m_SA.isDraralor());
 		}
 		
 		public bool bIsWorkSpaceEncy(long lEncyType, string sServer, string sEncyclopedia, bool bWindowsSecurity)
 		{
-			bool res = m_SA.bIsWorkSpaceEncy(lEncyType, sServer, sEncyclopedia, bWindowsSecurity);
-			return res;
+			return m_SA.bIsWorkSpaceEncy(lEncyType, sServer, sEncyclopedia, bWindowsSecurity);
 		}
 		
 		public long OpenEncyclopediaByArgs(long lEncyType, string sServer, string sEncyclopedia, string sUserName, string sPassword, bool bWindowsSecurity, string sAuthUser, string sAuditId)
 		{
-			long res = m_SA.OpenEncyclopediaByArgs(lEncyType, sServer, sEncyclopedia, sUserName, sPassword, bWindowsSecurity, sAuthUser, sAuditId);
-			return res;
+			return m_SA.OpenEncyclopediaByArgs(lEncyType, sServer, sEncyclopedia, sUserName, sPassword, bWindowsSecurity, sAuthUser, sAuditId);
 		}
 		
 		public string GetEMAuditId(long lEncyType, string sServer, string sAuthUser)
 		{
-			string res = m_SA.GetEMAuditId(lEncyType, sServer, sAuthUser);
-			return res;
+			return m_SA.GetEMAuditId(lEncyType, sServer, sAuthUser);
 		}
 		
 		public string GetEMEncys(long lEncyType, string sServer, string sAuthUser, string sXTVersion)
 		{
-			string res = m_SA.GetEMEncys(lEncyType, sServer, sAuthUser, sXTVersion);
-			return res;
+			return m_SA.GetEMEncys(lEncyType, sServer, sAuthUser, sXTVersion);
 		}
 		
 		public string CheckSchemaVersion(long lEncyType, string sServer, string v_strEncy, bool bWindowsSecurity)
 		{
-			string res = Conversions.ToString(m_SA.CheckSchemaVersion(lEncyType, sServer, v_strEncy, bWindowsSecurity));
-			return res;
+			return Conversions.ToString(m_SA.CheckSchemaVersion(lEncyType, sServer, v_strEncy, bWindowsSecurity));
 		}
 		public string CheckCognosServer(long lEncyType, string sServer, string v_strEncy, bool bWindowsSecurity)
 		{
-			string res = m_SA.CheckCognosServer(lEncyType, sServer, v_strEncy, bWindowsSecurity);
-			return res;
+			return m_SA.CheckCognosServer(lEncyType, sServer, v_strEncy, bWindowsSecurity);
 		}
 		
 		/// <summary>
@@ -89,8 +81,7 @@ namespace DALTANO
 		/// </summary>
 		public string GetEMUserEncyXML(long v_lngEncyType, string v_strServer, string v_strAuthUser, string v_strUser = "*", string v_strEncy = "*")
 		{
-			string res = m_SA.GetEMUserEncyXML(v_lngEncyType, v_strServer, v_strAuthUser, v_strUser, v_strEncy);
-			return res;
+			return m_SA.GetEMUserEncyXML(v_lngEncyType, v_strServer, v_strAuthUser, v_strUser, v_strEncy);
 		}
 		public void SetEMUserEncyXML(long v_lngEncyType, string v_strServer, string v_strAuthUser, string v_strXML, string v_strUser = "*", string v_strEncy = "*")
 		{
@@ -99,14 +90,12 @@ namespace DALTANO
 		
 		public long lCheckOutDALTANOLicense(bool bUpdater)
 		{
-			long res = m_SA.lCheckOutDALTANOLicense(bUpdater);
-			return res;
+			return m_SA.lCheckOutDALTANOLicense(bUpdater);
 		}
 		
 		public long lCheckInDALTANOLicense(bool bUpdater)
 		{
-			long res = m_SA.lCheckInDALTANOLicense(bUpdater);
-			return res;
+			return m_SA.lCheckInDALTANOLicense(bUpdater);
 		}
 		/// <summary>
 		/// General Visualize - new functions
@@ -475,8 +464,7 @@ namespace DALTANO
 
 		public long GetDefinitionIDByKeyedName(string keyedName, int minorType)
 		{
-			long ddid = m_SA.GetDefinitionIDByKeyedName(keyedName, minorType);
-			return ddid;
+			return m_SA.GetDefinitionIDByKeyedName(keyedName, minorType);
 		}
 		public string GetDataLockForItem(long lddId)
 		{
@@ -504,26 +492,22 @@ namespace DALTANO
 		
 		public long GetSupportedTypes(long lClass, ref ArrayList objArray, long lEncyType, string sServer, string v_strEncy, bool bWindowsSecurity, ref string WSID)
 		{
-			long lRetVal = m_SA.GetSupportedTypes(lClass, ref objArray, lEncyType, sServer, v_strEncy, bWindowsSecurity, ref WSID);
-			return lRetVal;
+			return m_SA.GetSupportedTypes(lClass, ref objArray, lEncyType, sServer, v_strEncy, bWindowsSecurity, ref WSID);
 		}
 
 
 		public string GetMetaDataForItem(long lddId)
 		{
-			string strMetaXML = m_SA.GetMetaDataForItem(lddId);
-			return strMetaXML;
+			return m_SA.GetMetaDataForItem(lddId);
 		}
 		public string GetMetaDataForClassType(long lClass, long lType)
 		{
-			string strMetaXML = m_SA.GetMetaDataForClassType(lClass, lType);
-			return strMetaXML;
+			return m_SA.GetMetaDataForClassType(lClass, lType);
 
 		}
 		public string GetDiagramMetaItemAsXML(long lddId)
 		{
-			string strMetaInfo = m_SA.GetDiagramMetaItemAsXML(lddId);
-			return strMetaInfo;
+			return m_SA.GetDiagramMetaItemAsXML(lddId);
 		}
 		
 		public void UpdateSymbol(long lddId, long diagddid, string strData, int objType)
@@ -597,30 +581,26 @@ namespace DALTANO
 			// reaches the caller only through strXMLOutput. checked throws OverflowException if
 			// cbMaxXML is outside the int range.
 			m_SA.ValidateUpdateDataByID(lddId, strName, strXML, ref strXMLOutput, checked((int) cbMaxXML));
-			long functionReturnValue = 0L;
-			return functionReturnValue;
+			return 0L;
 		}
 		
 		public long ValidateUpdateDataByClassType(string strName, long lClass, long lType, string strXML, ref string strXMLOutput, long cbMaxXML, ref long lddId)
 		{
 			// Call sablib
 			m_SA.ValidateUpdateDataByClassType(strName, checked((int) lClass), checked((int) lType), strXML, ref strXMLOutput, checked((int) cbMaxXML), ref lddId);
-			long functionReturnValue = 0L;
-			return functionReturnValue;
+			return 0L;
 		}
 
 		public long ValidateSymbolData(int lddId, long ldiagramddid, string strName, string strXML, ref string strXMLOutput, long cbMaxXML)
 		{
 			m_SA.ValidateSymbolData(lddId, ldiagramddid, strName, strXML, ref strXMLOutput, checked((int) cbMaxXML));
-			long functionReturnValue = 0L;
-			return functionReturnValue;
+			return 0L;
 		}
 
 		public long ValidateDiagramData(long ldiagramddid, string strName, string strXML, ref string strXMLOutput, long cbMaxXML)
 		{
 			m_SA.ValidateDiagramData(ldiagramddid, strName, strXML, ref strXMLOutput, checked((int) cbMaxXML));
-			long functionReturnValue = 0L;
-			return functionReturnValue;
+			return 0L;
 		}
 		
 		 public  long ChoicesButton(long lddId, long diagddId, string strXML, string strName, long SAClass, long SAType, string strPropName, string strRestrictList, ref string strXMLOutput, long cbMaxXML)
@@ -628,8 +608,7 @@ namespace DALTANO
 			// Always returns 0; the choice list comes back only through strXMLOutput, capped by
 			// cbMaxXML, which must fit in int.
 			m_SA.ChoicesButton(lddId, diagddId, strXML, strName, SAClass, SAType, strPropName, strRestrictList ,ref strXMLOutput, checked((int) cbMaxXML));
-			long functionReturnValue = 0L;
-			return functionReturnValue;
+			return 0L;
 		}
 		
 		private void InitiateConn(ref SessionState objSState)
@@ -1003,8 +982,7 @@ namespace DALTANO
 			// The wrapper status is discarded and 0 is always returned; sDNames and sDOpacity are
 			// cleared first, so they never keep values from an earlier call.
 			iRepStat = m_SA.Visualize(colLocal, ref sDNames, ref sDOpacity, ref sTimeProp, ref sTmeEnbled);
-			int functionReturnValue = 0;
-			return functionReturnValue;
+			return 0;
 		}
 
 		public string GetSVGContent()
@@ -1023,14 +1001,12 @@ namespace DALTANO
 
         public int GetDefinitionTypeForSymbol(int symbolMinorType)
         {
-			int type = m_SA.GetDefinitionTypeForSymbol(symbolMinorType);
-			return type;
+			return m_SA.GetDefinitionTypeForSymbol(symbolMinorType);
         }
 
         public string GetDisplayedPropertyName(int symbolDDID, int diagramDDID)
         {
-			string propName = m_SA.GetDisplayedPropertyName(symbolDDID, diagramDDID);
-			return propName;
+			return m_SA.GetDisplayedPropertyName(symbolDDID, diagramDDID);
         }
 
         #endregion
@@ -1058,8 +1034,7 @@ namespace DALTANO
 
 		public string GetWorkspaceName()
 		{
-			string wkspaceName = m_SA.GetWorkspaceName();
-			return wkspaceName;
+			return m_SA.GetWorkspaceName();
 		}
 
 		public int GetWorkspaceID()

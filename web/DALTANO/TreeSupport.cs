@@ -128,8 +128,7 @@ namespace DALTANO
 			// GetNodeValueExcludingKey split it back apart, so the key segment must come first and
 			// end with '&'.
 			node.Value = "saKey=" + strKey + "&";
-			TreeNode node1 = node;
-			node1.Value += strStoreValue;
+			node.Value += strStoreValue;
 
             if (this.isBrowser || this.isFolder)
             {
@@ -161,8 +160,6 @@ namespace DALTANO
             node.SelectAction = TreeNodeSelectAction.None;
             node.Text = strCaption;
             node.Value = "saKey=" + lngFolder + "." + strType + "&";
-            TreeNode node1 = node;
-            node1.Value = node1.Value + "";
             node.ShowCheckBox = false;
             node.ImageToolTip = strCaption;
             if (this.isBrowser || this.isFolder) {

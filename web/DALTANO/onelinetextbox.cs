@@ -113,8 +113,7 @@ namespace DALTANO {
 		public string Label {
 			get {
 				// The label is stored HTML-encoded, so reading it returns the text as it was set.
-				string returnValue = Server.HtmlDecode(this.cellLabel.Text);
-				return returnValue;
+				return Server.HtmlDecode(this.cellLabel.Text);
 			}
 			set {
 				this.cellLabel.Text = Server.HtmlEncode(value);
@@ -124,8 +123,7 @@ namespace DALTANO {
 		public bool IsReadOnly {
 			// Read-only state is read from the text box, whichever input is visible.
 			get {
-				bool returnValue = ctlTextBox.ReadOnly;
-				return returnValue;
+				return ctlTextBox.ReadOnly;
 			}
 			set {
 				ctlTextBox.ReadOnly = value;
@@ -136,8 +134,7 @@ namespace DALTANO {
 
 		public bool List {
 			get {
-				bool returnValue = m_list;
-				return returnValue;
+				return m_list;
 			}
 			set {
 				m_list = value;
@@ -153,8 +150,7 @@ namespace DALTANO {
 
 		public bool Listonly {
 			get {
-				bool returnValue = m_listonly;
-				return returnValue;
+				return m_listonly;
 			}
 			set {
 				m_listonly = value;
@@ -176,8 +172,7 @@ namespace DALTANO {
 
 		public string Tag {
 			get {
-				string returnValue = ctlTag.Text;
-				return returnValue;
+				return ctlTag.Text;
 			}
 			set {
 				ctlTag.Text = value;
@@ -186,8 +181,7 @@ namespace DALTANO {
 
 		public string Err {
 			get {
-				string returnValue = ctlErr.Text;
-				return returnValue;
+				return ctlErr.Text;
 			}
 			set {
 				ctlErr.Text = value;
@@ -196,8 +190,7 @@ namespace DALTANO {
 
 		public long Length {
 			get {
-				long returnValue = ctlTextBox.MaxLength;
-				return returnValue;
+				return ctlTextBox.MaxLength;
 			}
 			set {
 				// A value above int.MaxValue throws OverflowException here, before any control is

@@ -319,8 +319,7 @@ namespace DALTANO
 
         private static string ReplaceFormatParameter(string aString, int anIndex, string aReplacementString)
         {
-            string strReturn = aString.Replace(getFormatParameter(anIndex), aReplacementString);
-            return strReturn;
+            return aString.Replace(getFormatParameter(anIndex), aReplacementString);
 
         }
 
