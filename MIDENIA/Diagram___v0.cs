@@ -6,13 +6,12 @@ namespace MIDENIA
     
     
     /// <summary>
-    /// TypeLibType 16 is the hidden flag, so type browsers leave this interface out. Member order
-    /// and DispIds must match the COM type library exactly; reordering or renumbering members
-    /// breaks calls made through the vtable or IDispatch.
+    /// Member order and DispIds must match the COM type library exactly; reordering or renumbering
+    /// members breaks calls made through the vtable or IDispatch.
     /// </summary>
     [GuidAttribute("747DAFD5-2DBA-409C-8AA0-E73A7ED67774")]
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface Diagram___v0
     {
         

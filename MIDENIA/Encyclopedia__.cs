@@ -5,12 +5,11 @@ namespace MIDENIA
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Vtable order matters: with TypeLibType 0x10 this interface is called through its vtable, so
-    /// reordering, inserting or removing members shifts every later slot and makes calls land on
-    /// the wrong native method. Keep declaration order exactly as it is, even where it looks
-    /// unsorted.
+    /// Vtable order matters: this interface is called through its vtable, so reordering, inserting
+    /// or removing members shifts every later slot and makes calls land on the wrong native method.
+    /// Keep declaration order exactly as it is, even where it looks unsorted.
     /// </summary>
-    [ComImport, Guid("7A18975D-C1F4-4B24-98DE-E35AB2F46AB8"), TypeLibType((short) 0x10), ComConversionLoss]
+    [ComImport, Guid("7A18975D-C1F4-4B24-98DE-E35AB2F46AB8"), TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss]
     public interface Encyclopedia__
     {
         [DispId(0x6803000a)]

@@ -12,7 +12,7 @@ namespace MIDENIA
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("59B1BD99-FAD3-4E21-B333-5EA7CC879F02")]
     public interface Encyclopedia___v1
     {

@@ -9,7 +9,7 @@ namespace MIDENIA
     /// DispId and never runs a managed body. ComConversionLoss marks that some type information
     /// could not be carried into this signature set.
     /// </summary>
-    [ComConversionLoss, Guid("5C514CCD-B2DD-4C16-9310-7ACC7875FE6C"), TypeLibType((short) 0x10), ComImport]
+    [ComConversionLoss, Guid("5C514CCD-B2DD-4C16-9310-7ACC7875FE6C"), TypeLibType(TypeLibTypeFlags.FHidden), ComImport]
     public interface Encyclopedia___v4
     {
         [DispId(0x6803000A)]

@@ -7,7 +7,7 @@ namespace MIDENIA
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("617C2F05-9C6C-479C-BE8A-7E47036C21BA")]
-	[System.Runtime.InteropServices.TypeLibType((System.Int16)16)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ComConversionLoss()]
 	public interface Encyclopedia___v6
 	{

@@ -11,7 +11,7 @@ namespace MIDENIA
     /// values. Do not reorder, insert or remove members, or change any DispId; either change sends
     /// calls to the wrong native entry.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), Guid("1B542175-C0BB-4A18-8DB4-F33999B99B3C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("1B542175-C0BB-4A18-8DB4-F33999B99B3C")]
     public interface ISAImf___v1
     {
         /// <summary>

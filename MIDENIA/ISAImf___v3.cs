@@ -7,13 +7,12 @@ namespace MIDENIA
     
     
     /// <summary>
-    /// Flag value 16 is TypeLibTypeFlags.FHidden, so the type library marks this interface hidden
-    /// from object browsers; it is still callable. With ComImport and no InterfaceType attribute,
-    /// the runtime treats the interface as dual. Calls therefore go through the vtable in
-    /// declaration order, and every method below must stay in exactly this order or early-bound
-    /// calls reach the wrong entry.
+    /// The type library marks this interface hidden from object browsers; it is still callable.
+    /// With ComImport and no InterfaceType attribute, the runtime treats the interface as dual.
+    /// Calls therefore go through the vtable in declaration order, and every method below must stay
+    /// in exactly this order or early-bound calls reach the wrong entry.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("A6EC2E6B-B20D-4BB8-B812-CAA8649C5D05")]
     [ComImport()]
     public interface ISAImf___v3

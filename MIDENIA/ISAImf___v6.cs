@@ -7,12 +7,10 @@ namespace MIDENIA
     /// <summary>
     /// The runtime lays out this interface's call slots in declaration order, so inserting,
     /// removing or reordering any member shifts every later slot and calls the wrong native entry.
-    /// TypeLibType(16) is the hidden flag, so browsers and late-bound tools do not list the
-    /// interface. The Guid must match the native interface id, or the cast from the COM object
-    /// fails.
+    /// The Guid must match the native interface id, or the cast from the COM object fails.
     /// </summary>
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("493212E3-B071-4BEC-BC9F-971017FE7FB4")]
     public interface ISAImf___v6
     {

@@ -6,11 +6,11 @@ namespace MIDENIA
     
     /// <summary>
     /// The GUID ties this interface to the one registered by the type library, so it must match
-    /// exactly. Flag value 16 marks the interface as hidden in type library browsers. The interface
-    /// is dual by default, so calls bind by vtable slot: members must stay in declaration order,
-    /// and inserting, removing or reordering them shifts every slot after that point.
+    /// exactly. The interface is dual by default, so calls bind by vtable slot: members must stay
+    /// in declaration order, and inserting, removing or reordering them shifts every slot after
+    /// that point.
     /// </summary>
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("25F6742B-3085-4563-8ED7-F98C1A465D32")]
     [ComImport()]
     public interface MetaList___v1
@@ -81,7 +81,7 @@ namespace MIDENIA
         public virtual extern string GetMetaDataXML([In()] bool v_blnSupportedOnly = default(bool));
     }
     
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("4F60B3CF-E34A-476E-8DD5-B87C4C2D239C")]
     [ComImport()]
     public interface MetaModel___v0
@@ -119,7 +119,7 @@ namespace MIDENIA
         string GetMetaDataXML([In()] bool v_blnSupportedOnly = default(bool));
     }
     
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("12A62967-AEAD-4E68-A5AA-1094B3794652")]
     [ComImport()]
     public interface MetaPage___v0
@@ -273,7 +273,7 @@ namespace MIDENIA
         }
     }
     
-    [TypeLibType(((short)16))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("FB6A406F-0755-4B97-9B2F-AE76D0DCDCCE")]
     [ComImport()]
     public interface MetaProperty___v0

@@ -4,9 +4,9 @@ namespace MIDENIA
     /// The vtable layout of this ComImport interface is fixed by the COM type it mirrors, so
     /// members must stay in this exact order with these signatures. Inserting, removing or
     /// reordering any member shifts every later slot, and calls will land on the wrong native
-    /// method without any error. The flag value 16 is TypeLibTypeFlags.FHidden.
+    /// method without any error.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)16)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.Guid("7F51EFA4-B1C3-4B80-9CBF-440563355A39")]
     [System.Runtime.InteropServices.ComImport]
     public interface Definition___v1
@@ -265,11 +265,11 @@ namespace MIDENIA
     }
 
     /// <summary>
-    /// ClassInterface value 0 is ClassInterfaceType.None. No class interface is generated, and all
-    /// calls go through _Diagram and Diagram. Member order here still has to match those
-    /// interfaces' definitions for the extern implementations to bind.
+    /// No class interface is generated, and all calls go through _Diagram and Diagram. Member order
+    /// here still has to match those interfaces' definitions for the extern implementations to
+    /// bind.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("22D7483C-728F-11D3-A70F-00C0F010774D")]
     [System.Runtime.InteropServices.ComImport]
     public class DiagramClass : _Diagram, Diagram

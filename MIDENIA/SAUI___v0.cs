@@ -7,10 +7,9 @@ namespace MIDENIA
     /// Imported COM interface with no InterfaceType attribute, so the runtime treats it as dual and
     /// early-bound calls go through the vtable in declaration order. Keep every member in its
     /// current position: inserting, removing or reordering a method shifts every later slot, and
-    /// calls would reach the wrong native function with no compile error. TypeLibType 0x10 is
-    /// TypeLibTypeFlags.FHidden.
+    /// calls would reach the wrong native function with no compile error.
     /// </summary>
-    [ComImport, Guid("61E014DD-53A6-4360-9CA7-C5008EF2059A"), TypeLibType((short)0x10)]
+    [ComImport, Guid("61E014DD-53A6-4360-9CA7-C5008EF2059A"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface SAUI___v0
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace MIDENIA
     /// native method. The Guid must match the interface identifier registered by the host.
     /// </summary>
     [Guid("EF355AB9-AFBC-4BDC-830E-BD146DA47D38")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     public interface SAUI___v2
     {

@@ -1,12 +1,11 @@
 namespace MIDENIA {
     using System.Runtime.InteropServices;
     /// <summary>
-    /// Type-library flag 16 marks the interface hidden, so object browsers do not list it. There is
-    /// no InterfaceType attribute, so the runtime treats it as dual. Calls go through the vtable,
-    /// in the order the members are declared here. Inserting, removing or reordering any member
-    /// shifts every later slot, and callers then reach the wrong native function.
+    /// There is no InterfaceType attribute, so the runtime treats it as dual. Calls go through the
+    /// vtable, in the order the members are declared here. Inserting, removing or reordering any
+    /// member shifts every later slot, and callers then reach the wrong native function.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("11A79740-0426-412A-BBBB-21C02103870A")]
     [System.Runtime.InteropServices.ComImport()]
     public interface SAUI___v3 {

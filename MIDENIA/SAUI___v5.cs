@@ -11,7 +11,7 @@ namespace MIDENIA
     /// </summary>
     [ComImport()]
     [Guid("5F842615-A509-422F-B5D4-447A7A2B2AF9")]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface SAUI___v5
     {
         

@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace MIDENIA
 {
     /// <summary>
-    /// Hidden COM interface (TypeLibType 16 is FHidden). With no InterfaceType attribute, a
-    /// ComImport interface is treated as dual, so calls go through the vtable in declaration order.
-    /// Reordering, inserting or removing members shifts every later slot and sends calls to the
-    /// wrong native method. The DispIds only govern late-bound IDispatch calls.
+    /// Hidden COM interface. With no InterfaceType attribute, a ComImport interface is treated as
+    /// dual, so calls go through the vtable in declaration order. Reordering, inserting or removing
+    /// members shifts every later slot and sends calls to the wrong native method. The DispIds only
+    /// govern late-bound IDispatch calls.
     /// </summary>
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("3DE887D2-A095-4389-9C47-484D20953308")]
     [ComImport]
     public interface SAUI___v7

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace MIDENIA
 {
 	[Guid("9040EFC2-E28D-481A-B660-D1121EF15C04")]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
 	public interface SAUI___v8
 	{

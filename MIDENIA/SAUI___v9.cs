@@ -4,12 +4,12 @@ namespace MIDENIA {
     /// <summary>
     /// The GUID identifies this interface to COM, and QueryInterface on the tool's object succeeds
     /// only if it matches the GUID the tool registers. Changing it breaks every cast to this type.
-    /// TypeLibType(16) marks the interface hidden in the type library, so object browsers leave it
-    /// out, but calls still work.
+    /// The interface is hidden in the type library, so object browsers leave it out, but calls
+    /// still work.
     /// </summary>
     [System.Runtime.InteropServices.Guid("422E7660-2DAD-4EBC-9C35-92D8F96D25FF")]
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(16)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface SAUI___v9 {
         
         /// <summary>

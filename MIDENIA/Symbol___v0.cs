@@ -8,7 +8,7 @@ namespace MIDENIA
     /// ComImport interface is called by slot position; reordering, adding or removing members
     /// shifts every later call onto the wrong native method.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("ECD5353F-836D-40B0-A6A5-35734219A931"), global::System.Runtime.InteropServices.TypeLibType(16)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("ECD5353F-836D-40B0-A6A5-35734219A931"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface Symbol___v0
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace MIDENIA
     /// </summary>
     [ComImport()]
     [Guid("158B86E3-F4D6-4A37-AED9-1029EAF8CB14")]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface Symbol___v1
     {
         /// <summary>

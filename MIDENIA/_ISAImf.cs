@@ -9,10 +9,9 @@ namespace MIDENIA
     /// by slot position through the vtable, and late-bound callers use the DispId. Inserting,
     /// removing or reordering a declaration shifts every later slot, so each call would land on the
     /// wrong native method. The GUID must match the registered interface, or the cast from the
-    /// coclass fails with InvalidCastException. The flag value marks the interface hidden, dual,
-    /// non-extensible and dispatchable.
+    /// coclass fails with InvalidCastException.
     /// </summary>
-    [TypeLibType((short) 0x10d0), Guid("9C445E40-309A-4FC5-9BF4-B718AEFCC69C"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("9C445E40-309A-4FC5-9BF4-B718AEFCC69C"), ComImport]
     public interface _ISAImf
     {
 

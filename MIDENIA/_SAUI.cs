@@ -9,13 +9,12 @@ namespace MIDENIA
 	/// ComImport binds this interface to an existing COM type by this GUID. The members must keep
 	/// exactly this order, because calls go through vtable slots in declaration order. Inserting,
 	/// removing or reordering a member shifts every later slot and sends calls to the wrong native
-	/// method. TypeLibType 4304 combines the TypeLibTypeFlags FDispatchable, FNonExtensible, FDual
-	/// and FHidden (4096 + 128 + 64 + 16). So both vtable and IDispatch callers reach these
-	/// members.
+	/// method. As a dual, dispatchable interface, it is reached by both vtable and IDispatch
+	/// callers.
 	/// </summary>
 	[Guid("50D93B87-7DE8-4E33-B239-BA2CE64B30D0")]
 	[ComImport()]
-	[TypeLibType(((short)(4304)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _SAUI
 	{
 		

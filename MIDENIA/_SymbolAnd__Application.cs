@@ -9,7 +9,7 @@ namespace MIDENIA {
     /// </summary>
     [ComImport()]
     [Guid("99BC1E51-629D-45A4-9D12-EF63CFEDD16A")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Symbol {
         
             [DispId(1745027101)]
@@ -248,7 +248,7 @@ namespace MIDENIA {
     [ComImport()]
     [Guid("DAE1EF62-A052-4AC4-A9F8-DB8B56B78D52")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4240)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __Application {
         
         [DispId(1)]
