@@ -160,10 +160,10 @@ namespace MIDENIA
         [DispId(0x60030093), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string GetWorkspaceName();
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as hidden in the type library, but it still occupies
-        /// a vtable slot and must stay in place.
+        /// This member is hidden in the type library, but it still occupies a vtable slot and must
+        /// stay in place.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x60030094), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030094), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool ConvertToLibnet([In] int lStatus, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strMessage);
         [DispId(0x60030095), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IsWorkspaceReadOnly();

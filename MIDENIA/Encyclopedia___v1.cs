@@ -353,13 +353,12 @@ namespace MIDENIA
         string GetWorkspaceName();
         
         /// <summary>
-        /// The value 64 maps to TypeLibFuncFlags.FHidden, which hides this method from browsers
-        /// without affecting binding. strMessage is in/out, so any message text comes back in the
-        /// caller's variable.
+        /// FHidden hides this method from browsers without affecting binding. strMessage is in/out,
+        /// so any message text comes back in the caller's variable.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809492)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         bool ConvertToLibnet([System.Runtime.InteropServices.InAttribute()] int lStatus, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strMessage);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.InternalCall)]

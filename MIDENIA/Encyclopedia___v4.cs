@@ -174,10 +174,9 @@ namespace MIDENIA
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetWorkspaceName();
         /// <summary>
-        /// TypeLibFunc(0x40) hides this member in the type library. Its DispId still binds
-        /// normally.
+        /// The member is hidden in the type library, but its DispId still binds normally.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60030094)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030094)]
         bool ConvertToLibnet([In] int lStatus, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strMessage);
         [DispId(0x60030095), MethodImpl(MethodImplOptions.InternalCall)]
         bool IsWorkspaceReadOnly();

@@ -351,7 +351,7 @@ namespace MIDENIA
 		/// Both the status and the message are inputs; only the message is by ref, so it may be
 		/// replaced on return.
 		/// </summary>
-		[System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId((System.Int32)1610809492)]
 		bool ConvertToLibnet([System.Runtime.InteropServices.In()] int lStatus, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strMessage);

@@ -13,10 +13,10 @@ namespace MIDENIA
     public class OfCollectionClass : _OfCollection, OfCollection, IEnumerable
     {
         /// <summary>
-        /// DispId -4 is the standard new-enumerator member, and 0x40 marks it hidden. The custom
-        /// marshaler wraps the returned IEnumVARIANT as a managed IEnumerator.
+        /// DispId -4 is the standard new-enumerator member, marked hidden. The custom marshaler
+        /// wraps the returned IEnumVARIANT as a managed IEnumerator.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

@@ -13,10 +13,10 @@ namespace MIDENIA
     public class SACollectionClass : _SACollection, SACollection, IEnumerable
     {
         /// <summary>
-        /// DispId -4 is the new-enumerator member, and 0x40 hides it. The custom marshaler adapts
+        /// DispId -4 is the new-enumerator member, which is hidden. The custom marshaler adapts
         /// IEnumVARIANT so that foreach works.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short)0x40)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }

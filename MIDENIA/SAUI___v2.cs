@@ -29,19 +29,18 @@ namespace MIDENIA
         int ExecuteMacro([In()] [MarshalAs(UnmanagedType.BStr)] string sFullMacroName, [In()] [MarshalAs(UnmanagedType.BStr)] string sArgument);
         
         /// <summary>
-        /// TypeLibFunc(64) is TypeLibFuncFlags.FHidden: the member is hidden from browsers but can
-        /// still be called. lpszText is declared as a 32-bit integer, not a string, so the caller
-        /// passes the native address of the text itself. That address must stay valid for the whole
-        /// call and must fit in 32 bits.
+        /// The member is hidden from browsers but can still be called. lpszText is declared as a
+        /// 32-bit integer, not a string, so the caller passes the native address of the text
+        /// itself. That address must stay valid for the whole call and must fit in 32 bits.
         /// </summary>
         [DispId(1610809347)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetStatusText([In()] [MarshalAs(UnmanagedType.I4)] int lPanel, [In()] [MarshalAs(UnmanagedType.I4)] int lpszText);
         
         [DispId(1610809348)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetPanelState([In()] [MarshalAs(UnmanagedType.I4)] int lPanel, [In()] [MarshalAs(UnmanagedType.I4)] int bShow);
         
         /// <summary>
@@ -51,13 +50,13 @@ namespace MIDENIA
         [DispId(1610809349)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int SetCancelState([In()] [MarshalAs(UnmanagedType.Struct)] object bCancel);
         
         [DispId(1610809350)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetCancelState();
         
         /// <summary>
@@ -66,17 +65,17 @@ namespace MIDENIA
         /// </summary>
         [DispId(1610809351)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreateDiagramWindow([In(), Out()] ref int hWndDgm, [In()] [MarshalAs(UnmanagedType.I4)] int lDgmType, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags);
         
         [DispId(1610809352)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ActivateDiagramWindow([In()] [MarshalAs(UnmanagedType.I4)] int hWndDgm);
         
         [DispId(1610809353)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ResetPanelColor([In()] [MarshalAs(UnmanagedType.I4)] int lPanel);
         
         /// <summary>
@@ -85,18 +84,18 @@ namespace MIDENIA
         /// </summary>
         [DispId(1610809354)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetStatusTextEx([In()] [MarshalAs(UnmanagedType.I4)] int lPanel, [In()] [MarshalAs(UnmanagedType.I4)] int lpszText, [In()] [MarshalAs(UnmanagedType.I4)] int BackColor, [In()] [MarshalAs(UnmanagedType.I4)] int ForeColor);
         
         [DispId(1610809355)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int bReadOnlyFlag();
         
         [DispId(1610809356)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int SAIsBusy([In()] [MarshalAs(UnmanagedType.I4)] int uFlags);
         
         /// <summary>
@@ -107,43 +106,43 @@ namespace MIDENIA
         [DispId(1610809357)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int InsertMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uPosition, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags, [In()] [MarshalAs(UnmanagedType.I4)] int uIDNewItem, [In()] [MarshalAs(UnmanagedType.I4)] int lpszNewItem);
         
         [DispId(1610809358)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int AppendMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags, [In()] [MarshalAs(UnmanagedType.I4)] int uIDNewItem, [In()] [MarshalAs(UnmanagedType.I4)] int lpszNewItem);
         
         [DispId(1610809359)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ModifyMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uPosition, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags, [In()] [MarshalAs(UnmanagedType.I4)] int uIDNewItem, [In()] [MarshalAs(UnmanagedType.I4)] int lpszNewItem);
         
         [DispId(1610809360)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int RemoveMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uPosition, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags);
         
         [DispId(1610809361)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int DeleteMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uPosition, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags);
         
         [DispId(1610809362)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CheckMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uPosition, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags);
         
         [DispId(1610809363)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.I4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int EnableMenuProc([In()] [MarshalAs(UnmanagedType.I4)] int hMenu, [In()] [MarshalAs(UnmanagedType.I4)] int uPosition, [In()] [MarshalAs(UnmanagedType.I4)] int uFlags);
         
         /// <summary>
@@ -167,7 +166,7 @@ namespace MIDENIA
         [DispId(1610809366)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object SynchronizeMainMenu();
         
         /// <summary>
@@ -177,52 +176,52 @@ namespace MIDENIA
         /// </summary>
         [DispId(1610809367)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForDeletedObject([In(), Out()] ref int KeyOfDeletedObject);
         
         [DispId(1610809368)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForRekeyedObject([In(), Out()] ref int OldKeyOfObject, [In(), Out()] ref int NewKeyOfObject);
         
         [DispId(1610809369)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForNewObject([In(), Out()] ref int KeyOfNewObject);
         
         [DispId(1610809370)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void OpenCloseNode([In()] [MarshalAs(UnmanagedType.I4)] int ControlBlock, [In()] [MarshalAs(UnmanagedType.I4)] int LineagePtr, [In()] [MarshalAs(UnmanagedType.I4)] int OpenNode);
         
         [DispId(1610809371)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void BrowserCloseEncy();
         
         [DispId(1610809372)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RefreshBrowser();
         
         [DispId(1610809373)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RefreshDetails();
         
         [DispId(1610809374)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SAEvent([In()] [MarshalAs(UnmanagedType.I4)] int lEvent, [In()] [MarshalAs(UnmanagedType.I4)] int lFlags, [In()] [MarshalAs(UnmanagedType.I4)] int lValue);
         
         [DispId(1610809375)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Startup();
         
         [DispId(1610809376)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ShutDown();
         
         /// <summary>
@@ -235,47 +234,47 @@ namespace MIDENIA
         
         [DispId(1610809378)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadMainMenu();
         
         [DispId(1610809379)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadToolsMenu();
         
         [DispId(1610809380)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadMethodMenu();
         
         [DispId(1610809381)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadReportsMenu();
         
         [DispId(1610809382)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EncyOpen();
         
         [DispId(1610809383)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EncyClose();
         
         [DispId(1610809384)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramOpen([In()] [MarshalAs(UnmanagedType.I4)] int hDgm);
         
         [DispId(1610809385)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramSave();
         
         [DispId(1610809386)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramClose([In()] [MarshalAs(UnmanagedType.I4)] int hDgm);
         
         [DispId(1610809387)]
@@ -284,32 +283,32 @@ namespace MIDENIA
         
         [DispId(1610809388)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SymbolEvent([In()] [MarshalAs(UnmanagedType.I4)] int hDgm, [In()] [MarshalAs(UnmanagedType.I4)] int hSym, [In()] [MarshalAs(UnmanagedType.I4)] int hSymOther, [In()] [MarshalAs(UnmanagedType.I4)] int SymEvent, [In()] [MarshalAs(UnmanagedType.I4)] int lData);
         
         [DispId(1610809389)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionOpen([In()] [MarshalAs(UnmanagedType.I4)] int hDef);
         
         [DispId(1610809390)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionSave([In()] [MarshalAs(UnmanagedType.I4)] int hDef);
         
         [DispId(1610809391)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionClose([In()] [MarshalAs(UnmanagedType.I4)] int hDef);
         
         [DispId(1610809392)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AuditIDChanged([In()] [MarshalAs(UnmanagedType.I4)] int lpszNewAuditID);
         
         [DispId(1610809393)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RestoreLogForms();
         
         /// <summary>
@@ -318,12 +317,12 @@ namespace MIDENIA
         /// </summary>
         [DispId(1610809394)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void KeyDown([In(), Out()] ref short KeyCode, [In(), Out()] ref short Shift);
         
         [DispId(1610809395)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void KeyUp([In(), Out()] ref short KeyCode, [In(), Out()] ref short Shift);
         
         [DispId(1610809396)]
@@ -333,7 +332,7 @@ namespace MIDENIA
         
         [DispId(1610809397)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ShowToolbox([In()] [MarshalAs(UnmanagedType.I4)] int bShow);
         
         [DispId(1610809398)]
@@ -342,12 +341,12 @@ namespace MIDENIA
         
         [DispId(1610809399)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void PauseTimer([In()] [MarshalAs(UnmanagedType.I4)] int bPause);
         
         [DispId(1610809400)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RedrawMenuNow();
         
         /// <summary>
@@ -423,7 +422,7 @@ namespace MIDENIA
         [DispId(1610809411)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.VariantBool)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SADeleteEntity([In(), Out()] [MarshalAs(UnmanagedType.I4)] ref int lClass, [In(), Out()] [MarshalAs(UnmanagedType.I4)] ref int lType, [In(), Out()] [MarshalAs(UnmanagedType.I4)] ref int lddId, [In(), Out()] [MarshalAs(UnmanagedType.BStr)] ref string sName, [In(), Out()] [MarshalAs(UnmanagedType.I4)] ref int lFlags);
         
         [DispId(1610809414)]
@@ -454,12 +453,12 @@ namespace MIDENIA
         
         [DispId(1610809422)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void HoldBackUI();
         
         [DispId(1610809423)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnleashUI();
         
         [DispId(1610809426)]
@@ -557,7 +556,7 @@ namespace MIDENIA
         
         [DispId(1610809460)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EditDefinitionPostOK([In()] [MarshalAs(UnmanagedType.I4)] int v_lngClass, [In()] [MarshalAs(UnmanagedType.I4)] int v_lngType, [In()] [MarshalAs(UnmanagedType.I4)] int v_lngDDID);
         
         [DispId(1610809461)]

@@ -18,15 +18,15 @@ namespace MIDENIA {
         int ExecuteMacro([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFullMacroName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sArgument);
         
         /// <summary>
-        /// Function flag 64 hides the member from browsing tools. It does not change how the call
-        /// is made. lpszText is a raw address carried in a 32-bit int. The caller must keep the
-        /// text alive until the call returns, and the address must fit in 32 bits.
+        /// FHidden hides the member from browsing tools. It does not change how the call is made.
+        /// lpszText is a raw address carried in a 32-bit int. The caller must keep the text alive
+        /// until the call returns, and the address must fit in 32 bits.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetStatusText([System.Runtime.InteropServices.InAttribute()] int lPanel, [System.Runtime.InteropServices.InAttribute()] int lpszText);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
         void SetPanelState([System.Runtime.InteropServices.InAttribute()] int lPanel, [System.Runtime.InteropServices.InAttribute()] int bShow);
         
@@ -34,11 +34,11 @@ namespace MIDENIA {
         /// UnmanagedType.Struct passes the object as a VARIANT, so the boxed value's runtime type
         /// decides the variant type the host sees.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         int SetCancelState([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object bCancel);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
         int GetCancelState();
         
@@ -46,15 +46,15 @@ namespace MIDENIA {
         /// hWndDgm is in/out, and the value written by the host replaces the caller's value after
         /// the call.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         int CreateDiagramWindow([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int hWndDgm, [System.Runtime.InteropServices.InAttribute()] int lDgmType, [System.Runtime.InteropServices.InAttribute()] int uFlags);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809352)]
         int ActivateDiagramWindow([System.Runtime.InteropServices.InAttribute()] int hWndDgm);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809353)]
         void ResetPanelColor([System.Runtime.InteropServices.InAttribute()] int lPanel);
         
@@ -62,15 +62,15 @@ namespace MIDENIA {
         /// As with SetStatusText, lpszText is an address in an int. The two colors go across as
         /// plain 32-bit values.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809354)]
         void SetStatusTextEx([System.Runtime.InteropServices.InAttribute()] int lPanel, [System.Runtime.InteropServices.InAttribute()] int lpszText, [System.Runtime.InteropServices.InAttribute()] int BackColor, [System.Runtime.InteropServices.InAttribute()] int ForeColor);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809355)]
         int bReadOnlyFlag();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809356)]
         int SAIsBusy([System.Runtime.InteropServices.InAttribute()] int uFlags);
         
@@ -78,31 +78,31 @@ namespace MIDENIA {
         /// The menu handle and lpszNewItem travel as 32-bit ints. Handles or string addresses wider
         /// than 32 bits are truncated before they reach the host.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809357)]
         int InsertMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uPosition, [System.Runtime.InteropServices.InAttribute()] int uFlags, [System.Runtime.InteropServices.InAttribute()] int uIDNewItem, [System.Runtime.InteropServices.InAttribute()] int lpszNewItem);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809358)]
         int AppendMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uFlags, [System.Runtime.InteropServices.InAttribute()] int uIDNewItem, [System.Runtime.InteropServices.InAttribute()] int lpszNewItem);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         int ModifyMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uPosition, [System.Runtime.InteropServices.InAttribute()] int uFlags, [System.Runtime.InteropServices.InAttribute()] int uIDNewItem, [System.Runtime.InteropServices.InAttribute()] int lpszNewItem);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         int RemoveMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uPosition, [System.Runtime.InteropServices.InAttribute()] int uFlags);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809361)]
         int DeleteMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uPosition, [System.Runtime.InteropServices.InAttribute()] int uFlags);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
         int CheckMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uPosition, [System.Runtime.InteropServices.InAttribute()] int uFlags);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809363)]
         int EnableMenuProc([System.Runtime.InteropServices.InAttribute()] int hMenu, [System.Runtime.InteropServices.InAttribute()] int uPosition, [System.Runtime.InteropServices.InAttribute()] int uFlags);
         
@@ -121,7 +121,7 @@ namespace MIDENIA {
         /// runtime type before casting.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809366)]
         object SynchronizeMainMenu();
         
@@ -129,18 +129,18 @@ namespace MIDENIA {
         /// The key is passed by reference, so the host may overwrite it. Read it again after the
         /// call if it is needed.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809367)]
         void AdjustForDeletedObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int KeyOfDeletedObject);
         
         /// <summary>
         /// Both keys are in/out, and either may come back changed by the host.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809368)]
         void AdjustForRekeyedObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int OldKeyOfObject, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int NewKeyOfObject);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809369)]
         void AdjustForNewObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int KeyOfNewObject);
         
@@ -148,97 +148,97 @@ namespace MIDENIA {
         /// ControlBlock and LineagePtr are pointer-sized values squeezed into int. The same 32-bit
         /// limit applies as for the other address parameters.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809370)]
         void OpenCloseNode([System.Runtime.InteropServices.InAttribute()] int ControlBlock, [System.Runtime.InteropServices.InAttribute()] int LineagePtr, [System.Runtime.InteropServices.InAttribute()] int OpenNode);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809371)]
         void BrowserCloseEncy();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809372)]
         void RefreshBrowser();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809373)]
         void RefreshDetails();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809374)]
         void SAEvent([System.Runtime.InteropServices.InAttribute()] int lEvent, [System.Runtime.InteropServices.InAttribute()] int lFlags, [System.Runtime.InteropServices.InAttribute()] int lValue);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809375)]
         void Startup();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809376)]
         void ShutDown();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809377)]
         void VBYield();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809378)]
         void LoadMainMenu();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809379)]
         void LoadToolsMenu();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809380)]
         void LoadMethodMenu();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809381)]
         void LoadReportsMenu();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809382)]
         void EncyOpen();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809383)]
         void EncyClose();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809384)]
         void DiagramOpen([System.Runtime.InteropServices.InAttribute()] int hDgm);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809385)]
         void DiagramSave();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809386)]
         void DiagramClose([System.Runtime.InteropServices.InAttribute()] int hDgm);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809387)]
         void DiagramViewChanged([System.Runtime.InteropServices.InAttribute()] int hDgm);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809388)]
         void SymbolEvent([System.Runtime.InteropServices.InAttribute()] int hDgm, [System.Runtime.InteropServices.InAttribute()] int hSym, [System.Runtime.InteropServices.InAttribute()] int hSymOther, [System.Runtime.InteropServices.InAttribute()] int SymEvent, [System.Runtime.InteropServices.InAttribute()] int lData);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809389)]
         void DefinitionOpen([System.Runtime.InteropServices.InAttribute()] int hDef);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809390)]
         void DefinitionSave([System.Runtime.InteropServices.InAttribute()] int hDef);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809391)]
         void DefinitionClose([System.Runtime.InteropServices.InAttribute()] int hDef);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809392)]
         void AuditIDChanged([System.Runtime.InteropServices.InAttribute()] int lpszNewAuditID);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809393)]
         void RestoreLogForms();
         
@@ -246,29 +246,29 @@ namespace MIDENIA {
         /// KeyCode and Shift are 16-bit in/out values. Changes the host makes are copied back into
         /// the caller's variables.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809394)]
         void KeyDown([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyCode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809395)]
         void KeyUp([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short KeyCode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809396)]
         int ShowBrowser([System.Runtime.InteropServices.InAttribute()] int bShow);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809397)]
         void ShowToolbox([System.Runtime.InteropServices.InAttribute()] int bShow);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809398)]
         void CloseAllVisibleDisplayWindows();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809399)]
         void PauseTimer([System.Runtime.InteropServices.InAttribute()] int bPause);
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809400)]
         void RedrawMenuNow();
         
@@ -327,7 +327,7 @@ namespace MIDENIA {
         /// All five parameters are in/out. After the call, every one of them holds whatever the
         /// host left there, not necessarily what was passed.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809411)]
         bool SADeleteEntity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lClass, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lddId, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lFlags);
         
@@ -355,10 +355,10 @@ namespace MIDENIA {
         int ExecuteMacroEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFullMacroName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Arguments);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809422)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void HoldBackUI();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809423)]
         void UnleashUI();
         
@@ -426,7 +426,7 @@ namespace MIDENIA {
         [System.Runtime.InteropServices.DispIdAttribute(1610809457)]
         void WorkspaceOpen();
         
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809460)]
         void EditDefinitionPostOK([System.Runtime.InteropServices.InAttribute()] int v_lngClass, [System.Runtime.InteropServices.InAttribute()] int v_lngType, [System.Runtime.InteropServices.InAttribute()] int v_lngDDID);
         

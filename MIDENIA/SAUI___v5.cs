@@ -31,7 +31,7 @@ namespace MIDENIA
         /// DispId: 1610809347
         /// </summary>
         [DispId(1610809347)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetStatusText(
                     [In()]
                     int lPanel, 
@@ -42,7 +42,7 @@ namespace MIDENIA
         /// DispId: 1610809348
         /// </summary>
         [DispId(1610809348)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetPanelState(
                     [In()]
                     int lPanel, 
@@ -53,7 +53,7 @@ namespace MIDENIA
         /// DispId: 1610809349
         /// </summary>
         [DispId(1610809349)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int SetCancelState(
                     [In()]
                     [MarshalAs(UnmanagedType.Struct)]
@@ -63,14 +63,14 @@ namespace MIDENIA
         /// DispId: 1610809350
         /// </summary>
         [DispId(1610809350)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetCancelState();
         
         /// <summary>
         /// DispId: 1610809351
         /// </summary>
         [DispId(1610809351)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreateDiagramWindow(
                     [In()]
                     [Out()]
@@ -84,7 +84,7 @@ namespace MIDENIA
         /// DispId: 1610809352
         /// </summary>
         [DispId(1610809352)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ActivateDiagramWindow(
                     [In()]
                     int hWndDgm);
@@ -93,7 +93,7 @@ namespace MIDENIA
         /// DispId: 1610809353
         /// </summary>
         [DispId(1610809353)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ResetPanelColor(
                     [In()]
                     int lPanel);
@@ -102,7 +102,7 @@ namespace MIDENIA
         /// DispId: 1610809354
         /// </summary>
         [DispId(1610809354)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetStatusTextEx(
                     [In()]
                     int lPanel, 
@@ -117,14 +117,14 @@ namespace MIDENIA
         /// DispId: 1610809355
         /// </summary>
         [DispId(1610809355)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int bReadOnlyFlag();
         
         /// <summary>
         /// DispId: 1610809356
         /// </summary>
         [DispId(1610809356)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int SAIsBusy(
                     [In()]
                     int uFlags);
@@ -133,7 +133,7 @@ namespace MIDENIA
         /// DispId: 1610809357
         /// </summary>
         [DispId(1610809357)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int InsertMenuProc(
                     [In()]
                     int hMenu, 
@@ -150,7 +150,7 @@ namespace MIDENIA
         /// DispId: 1610809358
         /// </summary>
         [DispId(1610809358)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int AppendMenuProc(
                     [In()]
                     int hMenu, 
@@ -165,7 +165,7 @@ namespace MIDENIA
         /// DispId: 1610809359
         /// </summary>
         [DispId(1610809359)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int ModifyMenuProc(
                     [In()]
                     int hMenu, 
@@ -182,7 +182,7 @@ namespace MIDENIA
         /// DispId: 1610809360
         /// </summary>
         [DispId(1610809360)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int RemoveMenuProc(
                     [In()]
                     int hMenu, 
@@ -195,7 +195,7 @@ namespace MIDENIA
         /// DispId: 1610809361
         /// </summary>
         [DispId(1610809361)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int DeleteMenuProc(
                     [In()]
                     int hMenu, 
@@ -208,7 +208,7 @@ namespace MIDENIA
         /// DispId: 1610809362
         /// </summary>
         [DispId(1610809362)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CheckMenuProc(
                     [In()]
                     int hMenu, 
@@ -221,7 +221,7 @@ namespace MIDENIA
         /// DispId: 1610809363
         /// </summary>
         [DispId(1610809363)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int EnableMenuProc(
                     [In()]
                     int hMenu, 
@@ -265,14 +265,14 @@ namespace MIDENIA
         /// </summary>
         [DispId(1610809366)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object SynchronizeMainMenu();
         
         /// <summary>
         /// DispId: 1610809367
         /// </summary>
         [DispId(1610809367)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForDeletedObject(
                     [In()]
                     [Out()]
@@ -282,7 +282,7 @@ namespace MIDENIA
         /// DispId: 1610809368
         /// </summary>
         [DispId(1610809368)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForRekeyedObject(
                     [In()]
                     [Out()]
@@ -295,7 +295,7 @@ namespace MIDENIA
         /// DispId: 1610809369
         /// </summary>
         [DispId(1610809369)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForNewObject(
                     [In()]
                     [Out()]
@@ -305,7 +305,7 @@ namespace MIDENIA
         /// DispId: 1610809370
         /// </summary>
         [DispId(1610809370)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void OpenCloseNode(
                     [In()]
                     int ControlBlock, 
@@ -318,28 +318,28 @@ namespace MIDENIA
         /// DispId: 1610809371
         /// </summary>
         [DispId(1610809371)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void BrowserCloseEncy();
         
         /// <summary>
         /// DispId: 1610809372
         /// </summary>
         [DispId(1610809372)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RefreshBrowser();
         
         /// <summary>
         /// DispId: 1610809373
         /// </summary>
         [DispId(1610809373)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RefreshDetails();
         
         /// <summary>
         /// DispId: 1610809374
         /// </summary>
         [DispId(1610809374)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SAEvent(
                     [In()]
                     int lEvent, 
@@ -352,14 +352,14 @@ namespace MIDENIA
         /// DispId: 1610809375
         /// </summary>
         [DispId(1610809375)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Startup();
         
         /// <summary>
         /// DispId: 1610809376
         /// </summary>
         [DispId(1610809376)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ShutDown();
         
         /// <summary>
@@ -372,49 +372,49 @@ namespace MIDENIA
         /// DispId: 1610809378
         /// </summary>
         [DispId(1610809378)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadMainMenu();
         
         /// <summary>
         /// DispId: 1610809379
         /// </summary>
         [DispId(1610809379)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadToolsMenu();
         
         /// <summary>
         /// DispId: 1610809380
         /// </summary>
         [DispId(1610809380)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadMethodMenu();
         
         /// <summary>
         /// DispId: 1610809381
         /// </summary>
         [DispId(1610809381)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadReportsMenu();
         
         /// <summary>
         /// DispId: 1610809382
         /// </summary>
         [DispId(1610809382)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EncyOpen();
         
         /// <summary>
         /// DispId: 1610809383
         /// </summary>
         [DispId(1610809383)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EncyClose();
         
         /// <summary>
         /// DispId: 1610809384
         /// </summary>
         [DispId(1610809384)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramOpen(
                     [In()]
                     int hDgm);
@@ -423,14 +423,14 @@ namespace MIDENIA
         /// DispId: 1610809385
         /// </summary>
         [DispId(1610809385)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramSave();
         
         /// <summary>
         /// DispId: 1610809386
         /// </summary>
         [DispId(1610809386)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramClose(
                     [In()]
                     int hDgm);
@@ -447,7 +447,7 @@ namespace MIDENIA
         /// DispId: 1610809388
         /// </summary>
         [DispId(1610809388)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SymbolEvent(
                     [In()]
                     int hDgm, 
@@ -464,7 +464,7 @@ namespace MIDENIA
         /// DispId: 1610809389
         /// </summary>
         [DispId(1610809389)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionOpen(
                     [In()]
                     int hDef);
@@ -473,7 +473,7 @@ namespace MIDENIA
         /// DispId: 1610809390
         /// </summary>
         [DispId(1610809390)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionSave(
                     [In()]
                     int hDef);
@@ -482,7 +482,7 @@ namespace MIDENIA
         /// DispId: 1610809391
         /// </summary>
         [DispId(1610809391)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionClose(
                     [In()]
                     int hDef);
@@ -491,7 +491,7 @@ namespace MIDENIA
         /// DispId: 1610809392
         /// </summary>
         [DispId(1610809392)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AuditIDChanged(
                     [In()]
                     int lpszNewAuditID);
@@ -500,14 +500,14 @@ namespace MIDENIA
         /// DispId: 1610809393
         /// </summary>
         [DispId(1610809393)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RestoreLogForms();
         
         /// <summary>
         /// DispId: 1610809394
         /// </summary>
         [DispId(1610809394)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void KeyDown(
                     [In()]
                     [Out()]
@@ -520,7 +520,7 @@ namespace MIDENIA
         /// DispId: 1610809395
         /// </summary>
         [DispId(1610809395)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void KeyUp(
                     [In()]
                     [Out()]
@@ -541,7 +541,7 @@ namespace MIDENIA
         /// DispId: 1610809397
         /// </summary>
         [DispId(1610809397)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ShowToolbox(
                     [In()]
                     int bShow);
@@ -556,7 +556,7 @@ namespace MIDENIA
         /// DispId: 1610809399
         /// </summary>
         [DispId(1610809399)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void PauseTimer(
                     [In()]
                     int bPause);
@@ -565,7 +565,7 @@ namespace MIDENIA
         /// DispId: 1610809400
         /// </summary>
         [DispId(1610809400)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RedrawMenuNow();
         
         /// <summary>
@@ -692,7 +692,7 @@ namespace MIDENIA
         /// DispId: 1610809411
         /// </summary>
         [DispId(1610809411)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SADeleteEntity(
                     [In()]
                     [Out()]
@@ -763,14 +763,14 @@ namespace MIDENIA
         /// DispId: 1610809422
         /// </summary>
         [DispId(1610809422)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void HoldBackUI();
         
         /// <summary>
         /// DispId: 1610809423
         /// </summary>
         [DispId(1610809423)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnleashUI();
         
         /// <summary>
@@ -961,7 +961,7 @@ namespace MIDENIA
         /// DispId: 1610809460
         /// </summary>
         [DispId(1610809460)]
-        [TypeLibFunc(((short)(0x40)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EditDefinitionPostOK(
                     [In()]
                     int v_lngClass, 

@@ -24,73 +24,73 @@ namespace MIDENIA
         int ExecuteMacro([In] [MarshalAs(UnmanagedType.BStr)] string sFullMacroName, [In] [MarshalAs(UnmanagedType.BStr)] string sArgument);
 
         /// <summary>
-        /// TypeLibFunc 64 marks the member hidden in the type library. It is still callable, and
-        /// its slot still counts toward the vtable order. The text is passed as a raw 32-bit
-        /// pointer value rather than a marshalled string, so the caller must supply memory that
-        /// stays valid for the call.
+        /// The member is hidden in the type library. It is still callable, and its slot still
+        /// counts toward the vtable order. The text is passed as a raw 32-bit pointer value rather
+        /// than a marshalled string, so the caller must supply memory that stays valid for the
+        /// call.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809347)]
         void SetStatusText([In] int lPanel, [In] int lpszText);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809348)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetPanelState([In] int lPanel, [In] int bShow);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809349)]
         int SetCancelState([In] [MarshalAs(UnmanagedType.Struct)] object bCancel);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809350)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetCancelState();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809351)]
         int CreateDiagramWindow([In] [Out] ref int hWndDgm, [In] int lDgmType, [In] int uFlags);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809352)]
         int ActivateDiagramWindow([In] int hWndDgm);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809353)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ResetPanelColor([In] int lPanel);
 
         [DispId(1610809354)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetStatusTextEx([In] int lPanel, [In] int lpszText, [In] int BackColor, [In] int ForeColor);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809355)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int bReadOnlyFlag();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809356)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int SAIsBusy([In] int uFlags);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809357)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int InsertMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags, [In] int uIDNewItem,
             [In] int lpszNewItem);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809358)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int AppendMenuProc([In] int hMenu, [In] int uFlags, [In] int uIDNewItem, [In] int lpszNewItem);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809359)]
         int ModifyMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags, [In] int uIDNewItem,
@@ -98,21 +98,21 @@ namespace MIDENIA
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809360)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int RemoveMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
         [DispId(1610809361)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int DeleteMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809362)]
         int CheckMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
         [DispId(1610809363)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int EnableMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
@@ -130,57 +130,57 @@ namespace MIDENIA
         int CreateMenuToolCloneBitmap([In] int lpszMenuEntry, [In] int lpszToolTip, [In] int uID, [In] int uIDClone);
 
         [DispId(1610809366)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object SynchronizeMainMenu();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809367)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForDeletedObject([In] [Out] ref int KeyOfDeletedObject);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809368)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AdjustForRekeyedObject([In] [Out] ref int OldKeyOfObject, [In] [Out] ref int NewKeyOfObject);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809369)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AdjustForNewObject([In] [Out] ref int KeyOfNewObject);
 
         [DispId(1610809370)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void OpenCloseNode([In] int ControlBlock, [In] int LineagePtr, [In] int OpenNode);
 
         [DispId(1610809371)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void BrowserCloseEncy();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809372)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RefreshBrowser();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809373)]
         void RefreshDetails();
 
         [DispId(1610809374)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SAEvent([In] int lEvent, [In] int lFlags, [In] int lValue);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809375)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Startup();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809376)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ShutDown();
@@ -194,48 +194,48 @@ namespace MIDENIA
         void VBYield();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809378)]
         void LoadMainMenu();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809379)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void LoadToolsMenu();
 
         [DispId(1610809380)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadMethodMenu();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809381)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void LoadReportsMenu();
 
         [DispId(1610809382)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EncyOpen();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809383)]
         void EncyClose();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809384)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DiagramOpen([In] int hDgm);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809385)]
         void DiagramSave();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809386)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DiagramClose([In] int hDgm);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -243,41 +243,41 @@ namespace MIDENIA
         void DiagramViewChanged([In] int hDgm);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809388)]
         void SymbolEvent([In] int hDgm, [In] int hSym, [In] int hSymOther, [In] int SymEvent, [In] int lData);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809389)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionOpen([In] int hDef);
 
         [DispId(1610809390)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void DefinitionSave([In] int hDef);
 
         [DispId(1610809391)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DefinitionClose([In] int hDef);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809392)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AuditIDChanged([In] int lpszNewAuditID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809393)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RestoreLogForms();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809394)]
         void KeyDown([In] [Out] ref short KeyCode, [In] [Out] ref short Shift);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809395)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void KeyUp([In] [Out] ref short KeyCode, [In] [Out] ref short Shift);
@@ -287,7 +287,7 @@ namespace MIDENIA
         int ShowBrowser([In] int bShow);
 
         [DispId(1610809397)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ShowToolbox([In] int bShow);
 
@@ -297,10 +297,10 @@ namespace MIDENIA
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809399)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void PauseTimer([In] int bPause);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809400)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RedrawMenuNow();
@@ -353,7 +353,7 @@ namespace MIDENIA
 
         [DispId(1610809411)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SADeleteEntity([In] [Out] ref int lClass, [In] [Out] ref int lType, [In] [Out] ref int lddId,
             [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string sName, [In] [Out] ref int lFlags);
 
@@ -376,14 +376,14 @@ namespace MIDENIA
             [In] [Out] [MarshalAs(UnmanagedType.Struct)]
             ref object Arguments);
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809422)]
         void HoldBackUI();
 
         [DispId(1610809423)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnleashUI();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -465,7 +465,7 @@ namespace MIDENIA
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809460)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EditDefinitionPostOK([In] int v_lngClass, [In] int v_lngType, [In] int v_lngDDID);
 
         [MethodImpl(MethodImplOptions.InternalCall)]

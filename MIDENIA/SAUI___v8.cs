@@ -19,90 +19,89 @@ namespace MIDENIA
 		int ExecuteMacro([In][MarshalAs(UnmanagedType.BStr)] string sFullMacroName, [In][MarshalAs(UnmanagedType.BStr)] string sArgument);
 
 		/// <summary>
-		/// TypeLibFunc(64) marks the method hidden in the type library. It does not change how the
-		/// call is bound.
+		/// Hiding the method in the type library does not change how the call is bound.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809347)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SetStatusText([In] int lPanel, [In] int lpszText);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809348)]
 		void SetPanelState([In] int lPanel, [In] int bShow);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809349)]
 		int SetCancelState([In][MarshalAs(UnmanagedType.Struct)] object bCancel);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809350)]
 		int GetCancelState();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809351)]
 		int CreateDiagramWindow([In][Out] ref int hWndDgm, [In] int lDgmType, [In] int uFlags);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809352)]
 		int ActivateDiagramWindow([In] int hWndDgm);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809353)]
 		void ResetPanelColor([In] int lPanel);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809354)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetStatusTextEx([In] int lPanel, [In] int lpszText, [In] int BackColor, [In] int ForeColor);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809355)]
 		int bReadOnlyFlag();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809356)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int SAIsBusy([In] int uFlags);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809357)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		int InsertMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags, [In] int uIDNewItem, [In] int lpszNewItem);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809358)]
 		int AppendMenuProc([In] int hMenu, [In] int uFlags, [In] int uIDNewItem, [In] int lpszNewItem);
 
 		[DispId(1610809359)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int ModifyMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags, [In] int uIDNewItem, [In] int lpszNewItem);
 
 		[DispId(1610809360)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int RemoveMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809361)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int DeleteMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
 		[DispId(1610809362)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int CheckMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809363)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int EnableMenuProc([In] int hMenu, [In] int uPosition, [In] int uFlags);
@@ -117,56 +116,56 @@ namespace MIDENIA
 
 		[DispId(1610809366)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object SynchronizeMainMenu();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809367)]
 		void AdjustForDeletedObject([In][Out] ref int KeyOfDeletedObject);
 
 		[DispId(1610809368)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AdjustForRekeyedObject([In][Out] ref int OldKeyOfObject, [In][Out] ref int NewKeyOfObject);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809369)]
 		void AdjustForNewObject([In][Out] ref int KeyOfNewObject);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809370)]
 		void OpenCloseNode([In] int ControlBlock, [In] int LineagePtr, [In] int OpenNode);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809371)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void BrowserCloseEncy();
 
 		[DispId(1610809372)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void RefreshBrowser();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809373)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void RefreshDetails();
 
 		[DispId(1610809374)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void SAEvent([In] int lEvent, [In] int lFlags, [In] int lValue);
 
 		[DispId(1610809375)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Startup();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809376)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ShutDown();
@@ -176,47 +175,47 @@ namespace MIDENIA
 		void VBYield();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809378)]
 		void LoadMainMenu();
 
 		[DispId(1610809379)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadToolsMenu();
 
 		[DispId(1610809380)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void LoadMethodMenu();
 
 		[DispId(1610809381)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadReportsMenu();
 
 		[DispId(1610809382)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void EncyOpen();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809383)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void EncyClose();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809384)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramOpen([In] int hDgm);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809385)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramSave();
 
 		[DispId(1610809386)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramClose([In] int hDgm);
 
@@ -224,42 +223,42 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramViewChanged([In] int hDgm);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809388)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SymbolEvent([In] int hDgm, [In] int hSym, [In] int hSymOther, [In] int SymEvent, [In] int lData);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809389)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DefinitionOpen([In] int hDef);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809390)]
 		void DefinitionSave([In] int hDef);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809391)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DefinitionClose([In] int hDef);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809392)]
 		void AuditIDChanged([In] int lpszNewAuditID);
 
 		[DispId(1610809393)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void RestoreLogForms();
 
 		[DispId(1610809394)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void KeyDown([In][Out] ref short KeyCode, [In][Out] ref short Shift);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809395)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void KeyUp([In][Out] ref short KeyCode, [In][Out] ref short Shift);
@@ -269,7 +268,7 @@ namespace MIDENIA
 		int ShowBrowser([In] int bShow);
 
 		[DispId(1610809397)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ShowToolbox([In] int bShow);
 
@@ -279,10 +278,10 @@ namespace MIDENIA
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809399)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void PauseTimer([In] int bPause);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809400)]
 		void RedrawMenuNow();
@@ -328,7 +327,7 @@ namespace MIDENIA
 		[DispId(1610809410)]
 		void BrowserShowCollection([In] int lngCollectionID, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strFormTitle, [In] int lngLeft, [In] int lngTop, [In] int lngWidth, [In] int lngHeight);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809411)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SADeleteEntity([In][Out] ref int lClass, [In][Out] ref int lType, [In][Out] ref int lddId, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string sName, [In][Out] ref int lFlags);
@@ -350,11 +349,11 @@ namespace MIDENIA
 		int ExecuteMacroEx([In][MarshalAs(UnmanagedType.BStr)] string sFullMacroName, [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Arguments);
 
 		[DispId(1610809422)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void HoldBackUI();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809423)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void UnleashUI();
@@ -429,7 +428,7 @@ namespace MIDENIA
 		[DispId(1610809457)]
 		void WorkspaceOpen();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809460)]
 		void EditDefinitionPostOK([In] int v_lngClass, [In] int v_lngType, [In] int v_lngDDID);

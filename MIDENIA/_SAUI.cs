@@ -27,17 +27,16 @@ namespace MIDENIA
 		int ExecuteMacro([In(), MarshalAs(UnmanagedType.BStr)] string sFullMacroName, [In(), MarshalAs(UnmanagedType.BStr)] string sArgument);
 		
 		/// <summary>
-		/// TypeLibFunc 64 is FHidden. Hidden members still take a vtable slot and must stay in
-		/// place even though browsers and late-bound tools do not list them. lpszText is declared
-		/// as int, so the marshaller does no string conversion. The caller has to pass the native
-		/// text value itself.
+		/// Hidden members still take a vtable slot and must stay in place even though browsers and
+		/// late-bound tools do not list them. lpszText is declared as int, so the marshaller does
+		/// no string conversion. The caller has to pass the native text value itself.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809347)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetStatusText([In()] int lPanel, [In()] int lpszText);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809348)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetPanelState([In()] int lPanel, [In()] int bShow);
@@ -46,12 +45,12 @@ namespace MIDENIA
 		/// The argument is marshalled as a VARIANT, so any boxed value is accepted. What it holds
 		/// is left to the native side.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809349)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int SetCancelState([In(), MarshalAs(UnmanagedType.Struct)] object bCancel);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809350)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int GetCancelState();
@@ -60,32 +59,32 @@ namespace MIDENIA
 		/// hWndDgm is in/out, so the callee may overwrite the caller's variable with a window
 		/// value.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809351)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int CreateDiagramWindow([In()] [Out()] ref int hWndDgm, [In()] int lDgmType, [In()] int uFlags);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809352)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int ActivateDiagramWindow([In()] int hWndDgm);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809353)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ResetPanelColor([In()] int lPanel);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809354)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetStatusTextEx([In()] int lPanel, [In()] int lpszText, [In()] int BackColor, [In()] int ForeColor);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809355)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int bReadOnlyFlag();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809356)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int SAIsBusy([In()] int uFlags);
@@ -94,37 +93,37 @@ namespace MIDENIA
 		/// The hMenu, uFlags and lpszNewItem parameters, like the other menu calls below, travel as
 		/// plain 32-bit ints with no marshalling. Handles and text must already be in native form.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809357)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int InsertMenuProc([In()] int hMenu, [In()] int uPosition, [In()] int uFlags, [In()] int uIDNewItem, [In()] int lpszNewItem);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809358)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int AppendMenuProc([In()] int hMenu, [In()] int uFlags, [In()] int uIDNewItem, [In()] int lpszNewItem);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809359)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int ModifyMenuProc([In()] int hMenu, [In()] int uPosition, [In()] int uFlags, [In()] int uIDNewItem, [In()] int lpszNewItem);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809360)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int RemoveMenuProc([In()] int hMenu, [In()] int uPosition, [In()] int uFlags);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809361)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int DeleteMenuProc([In()] int hMenu, [In()] int uPosition, [In()] int uFlags);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809362)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int CheckMenuProc([In()] int hMenu, [In()] int uPosition, [In()] int uFlags);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809363)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int EnableMenuProc([In()] int hMenu, [In()] int uPosition, [In()] int uFlags);
@@ -145,7 +144,7 @@ namespace MIDENIA
 		/// The result comes back as a VARIANT and arrives as whatever boxed type the native side
 		/// puts in it, including null for an empty VARIANT.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809366)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -155,52 +154,52 @@ namespace MIDENIA
 		/// Both key arguments in the AdjustFor... calls are passed by reference. The callee can
 		/// write back a different key, so callers should read the variable again after the call.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809367)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AdjustForDeletedObject([In()] [Out()] ref int KeyOfDeletedObject);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809368)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AdjustForRekeyedObject([In()] [Out()] ref int OldKeyOfObject, [In()] [Out()] ref int NewKeyOfObject);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809369)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AdjustForNewObject([In()] [Out()] ref int KeyOfNewObject);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809370)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OpenCloseNode([In()] int ControlBlock, [In()] int LineagePtr, [In()] int OpenNode);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809371)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void BrowserCloseEncy();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809372)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RefreshBrowser();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809373)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RefreshDetails();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809374)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SAEvent([In()] int lEvent, [In()] int lFlags, [In()] int lValue);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809375)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Startup();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809376)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ShutDown();
@@ -212,47 +211,47 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void VBYield();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809378)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadMainMenu();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809379)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadToolsMenu();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809380)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadMethodMenu();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809381)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadReportsMenu();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809382)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void EncyOpen();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809383)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void EncyClose();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809384)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramOpen([In()] int hDgm);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809385)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramSave();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809386)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramClose([In()] int hDgm);
@@ -261,32 +260,32 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DiagramViewChanged([In()] int hDgm);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809388)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SymbolEvent([In()] int hDgm, [In()] int hSym, [In()] int hSymOther, [In()] int SymEvent, [In()] int lData);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809389)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DefinitionOpen([In()] int hDef);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809390)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DefinitionSave([In()] int hDef);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809391)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DefinitionClose([In()] int hDef);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809392)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AuditIDChanged([In()] int lpszNewAuditID);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809393)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RestoreLogForms();
@@ -295,12 +294,12 @@ namespace MIDENIA
 		/// KeyCode and Shift are 16-bit and passed by reference, so the callee can change or clear
 		/// the key the caller sees afterwards.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809394)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void KeyDown([In()] [Out()] ref short KeyCode, [In()] [Out()] ref short Shift);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809395)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void KeyUp([In()] [Out()] ref short KeyCode, [In()] [Out()] ref short Shift);
@@ -309,7 +308,7 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int ShowBrowser([In()] int bShow);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809397)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ShowToolbox([In()] int bShow);
@@ -318,12 +317,12 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void CloseAllVisibleDisplayWindows();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809399)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void PauseTimer([In()] int bPause);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809400)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RedrawMenuNow();
@@ -386,7 +385,7 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void BrowserShowCollection([In()] int lngCollectionID, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strFormTitle, [In()] int lngLeft, [In()] int lngTop, [In()] int lngWidth, [In()] int lngHeight);
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809411)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SADeleteEntity([In()] [Out()] ref int lClass, [In()] [Out()] ref int lType, [In()] [Out()] ref int lddId, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string sName, [In()] [Out()] ref int lFlags);
@@ -422,7 +421,7 @@ namespace MIDENIA
 		/// <summary>
 		/// HoldBackUI and UnleashUI sit in adjacent slots. Keep them together and in this order.
 		/// </summary>
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809422)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void HoldBackUI();
@@ -432,7 +431,7 @@ namespace MIDENIA
 		/// affect binding. Only member order matters.
 		/// </summary>
 		[DispId(1610809423)]
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void UnleashUI();
 		
@@ -514,7 +513,7 @@ namespace MIDENIA
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void WorkspaceOpen();
 		
-		[TypeLibFunc(((short)(64)))]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809460)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void EditDefinitionPostOK([In()] int v_lngClass, [In()] int v_lngType, [In()] int v_lngDDID);
