@@ -14,29 +14,29 @@ namespace MIDENIA
 		/// <summary>
 		/// Exposed only as a getter, so .NET callers cannot assign the full name.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027082)]
+		[System.Runtime.InteropServices.DispId(1745027082)]
 		string FullName
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[System.Runtime.InteropServices.DispId((System.Int32)1745027082)]
+			[System.Runtime.InteropServices.DispId(1745027082)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 			get;
 		}
 
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027081)]
+		[System.Runtime.InteropServices.DispId(1745027081)]
 		MIDENIA.MetaModel MetaModel
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[System.Runtime.InteropServices.DispId((System.Int32)1745027081)]
+			[System.Runtime.InteropServices.DispId(1745027081)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
 		}
 
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027080)]
+		[System.Runtime.InteropServices.DispId(1745027080)]
 		string name
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[System.Runtime.InteropServices.DispId((System.Int32)1745027080)]
+			[System.Runtime.InteropServices.DispId(1745027080)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 			get;
 		}
@@ -47,7 +47,7 @@ namespace MIDENIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName()]
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027079)]
+		[System.Runtime.InteropServices.DispId(1745027079)]
 		bool get_OpenObjectsAsReadOnly();
 
 		/// <summary>
@@ -56,14 +56,14 @@ namespace MIDENIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName()]
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027079)]
+		[System.Runtime.InteropServices.DispId(1745027079)]
 		void set_OpenObjectsAsReadOnly([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool p0);
 
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027078)]
+		[System.Runtime.InteropServices.DispId(1745027078)]
 		string Path
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[System.Runtime.InteropServices.DispId((System.Int32)1745027078)]
+			[System.Runtime.InteropServices.DispId(1745027078)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 			get;
 		}
@@ -74,15 +74,15 @@ namespace MIDENIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName()]
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027077)]
+		[System.Runtime.InteropServices.DispId(1745027077)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string get_xml();
 
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027076)]
+		[System.Runtime.InteropServices.DispId(1745027076)]
 		string ConnectString
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[System.Runtime.InteropServices.DispId((System.Int32)1745027076)]
+			[System.Runtime.InteropServices.DispId(1745027076)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 			get;
 		}
@@ -93,7 +93,7 @@ namespace MIDENIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName()]
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027077)]
+		[System.Runtime.InteropServices.DispId(1745027077)]
 		void set_xml([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace MIDENIA
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName()]
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027075)]
+		[System.Runtime.InteropServices.DispId(1745027075)]
 		void set_xmlEx([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace MIDENIA
 		/// local object variable. The callee may replace the references.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809356)]
+		[System.Runtime.InteropServices.DispId(1610809356)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetRelationMetric([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] ref object SAObject1, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] ref object SAObject2, [System.Runtime.InteropServices.In()] MIDENIA.RELATETYPE Relation, [System.Runtime.InteropServices.In()] int Depth, [System.Runtime.InteropServices.In()] MIDENIA.RELATIONMETRIC Metric, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(MIDENIA.FLDTYPE.FLDTYPAUTO)] ref MIDENIA.FLDTYPE FieldType, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.Optional()] ref int NbrChars, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.Optional()] ref int NbrDec);
 
@@ -119,7 +119,7 @@ namespace MIDENIA
 		/// rewritten by the callee.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809358)]
+		[System.Runtime.InteropServices.DispId(1610809358)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Definition GetDefinitionById([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int Id);
 
@@ -128,12 +128,12 @@ namespace MIDENIA
 		/// call. Pass copies if the originals must be kept.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809361)]
+		[System.Runtime.InteropServices.DispId(1610809361)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Definition CreateDefinition([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int SAType);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809362)]
+		[System.Runtime.InteropServices.DispId(1610809362)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.SAObjects GetAllDefinitions();
 
@@ -142,12 +142,12 @@ namespace MIDENIA
 		/// be overwritten on return.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809363)]
+		[System.Runtime.InteropServices.DispId(1610809363)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.SAObjects GetFilteredDefinitions([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string WildCardName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int SAType);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809366)]
+		[System.Runtime.InteropServices.DispId(1610809366)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Diagram GetDiagramById([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int Id);
 
@@ -156,30 +156,30 @@ namespace MIDENIA
 		/// between them chooses which COM entry is called.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809369)]
+		[System.Runtime.InteropServices.DispId(1610809369)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Diagram CreateDiagram([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int SAType);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809370)]
+		[System.Runtime.InteropServices.DispId(1610809370)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.SAObjects GetAllDiagrams();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809371)]
+		[System.Runtime.InteropServices.DispId(1610809371)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.SAObjects GetFilteredDiagrams([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string WildCardName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int SAType);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809372)]
+		[System.Runtime.InteropServices.DispId(1610809372)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Diagram GetCurrentDiagram();
 
-		[System.Runtime.InteropServices.DispId((System.Int32)1745027074)]
+		[System.Runtime.InteropServices.DispId(1745027074)]
 		MIDENIA.Application Application
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[System.Runtime.InteropServices.DispId((System.Int32)1745027074)]
+			[System.Runtime.InteropServices.DispId(1745027074)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			get;
 		}
@@ -189,7 +189,7 @@ namespace MIDENIA
 		/// afterwards if it matters.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809375)]
+		[System.Runtime.InteropServices.DispId(1610809375)]
 		bool CloseUnLock([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref MIDENIA.EncyLockMode LockMode);
 
 		/// <summary>
@@ -197,7 +197,7 @@ namespace MIDENIA
 		/// variable may be changed on return.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809378)]
+		[System.Runtime.InteropServices.DispId(1610809378)]
 		bool OpenLock([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref MIDENIA.EncyLockMode LockMode);
 
 		/// <summary>
@@ -205,7 +205,7 @@ namespace MIDENIA
 		/// whether file output is requested.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809380)]
+		[System.Runtime.InteropServices.DispId(1610809380)]
 		bool GetXML([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strXML, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool btoFile);
 
 		/// <summary>
@@ -213,7 +213,7 @@ namespace MIDENIA
 		/// altered by the callee.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809381)]
+		[System.Runtime.InteropServices.DispId(1610809381)]
 		bool SetXML([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strXML, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool bFromFile, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool bValidate);
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace MIDENIA
 		/// defined in this interface, and the variable may be altered by the callee.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809382)]
+		[System.Runtime.InteropServices.DispId(1610809382)]
 		bool SetXMLEx([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strXML, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int lCollisionFlag, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool bFromFile, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool bValidate);
 
 		/// <summary>
@@ -229,7 +229,7 @@ namespace MIDENIA
 		/// an empty string here means the argument was left out.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809399)]
+		[System.Runtime.InteropServices.DispId(1610809399)]
 		void ExecuteReport([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sOutputFile, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportName, [System.Runtime.InteropServices.In()] bool bProcessedOutput = true, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportFile = "", [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sDefines = "", [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sStyleSheet = "");
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace MIDENIA
 		/// in by value.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809400)]
+		[System.Runtime.InteropServices.DispId(1610809400)]
 		void ExecuteReportString([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRetReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportString);
 
 		/// <summary>
@@ -245,14 +245,14 @@ namespace MIDENIA
 		/// overwritten.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809401)]
+		[System.Runtime.InteropServices.DispId(1610809401)]
 		void GetReportList([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRetReportList, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportFile);
 
 		/// <summary>
 		/// The flag is typed as an int rather than a bool, so it is passed as a numeric value.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809418)]
+		[System.Runtime.InteropServices.DispId(1610809418)]
 		void ExecuteSAHTML([System.Runtime.InteropServices.In()] int bShowMsgs);
 
 		/// <summary>
@@ -260,12 +260,12 @@ namespace MIDENIA
 		/// converted to text by the caller.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809422)]
+		[System.Runtime.InteropServices.DispId(1610809422)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetProperty([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809423)]
+		[System.Runtime.InteropServices.DispId(1610809423)]
 		void SetProperty([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string value);
 
 		/// <summary>
@@ -273,7 +273,7 @@ namespace MIDENIA
 		/// which default to empty strings when omitted.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809438)]
+		[System.Runtime.InteropServices.DispId(1610809438)]
 		void ExecuteReportStringEx([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRetReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportString, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sDefines = "", [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sStyleSheet = "");
 
 		/// <summary>
@@ -281,11 +281,11 @@ namespace MIDENIA
 		/// strings.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809439)]
+		[System.Runtime.InteropServices.DispId(1610809439)]
 		void GetReportDetails([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRetReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportName, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportFile = "", [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sDefines = "");
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809440)]
+		[System.Runtime.InteropServices.DispId(1610809440)]
 		void GetReportStringDetails([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRetReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportString, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sDefines = "");
 
 		/// <summary>
@@ -293,7 +293,7 @@ namespace MIDENIA
 		/// the call.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809454)]
+		[System.Runtime.InteropServices.DispId(1610809454)]
 		bool CloseUnLockCommit([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref MIDENIA.EncyLockMode LockMode, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref bool bCommit);
 
 		/// <summary>
@@ -301,7 +301,7 @@ namespace MIDENIA
 		/// arguments may change.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809466)]
+		[System.Runtime.InteropServices.DispId(1610809466)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Diagram CreateDiagramQuiet([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string name, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int SAType);
 
@@ -310,23 +310,23 @@ namespace MIDENIA
 		/// return.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809467)]
+		[System.Runtime.InteropServices.DispId(1610809467)]
 		bool SetActiveDiagram([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MIDENIA.Diagram Dgm);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809468)]
+		[System.Runtime.InteropServices.DispId(1610809468)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		MIDENIA.Diagram GetActiveDiagram();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809486)]
+		[System.Runtime.InteropServices.DispId(1610809486)]
 		bool IsEncyWorkspaceEnabled();
 
 		/// <summary>
 		/// Workspace ids are 16-bit, so values outside the short range cannot be represented here.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809488)]
+		[System.Runtime.InteropServices.DispId(1610809488)]
 		short GetWorkspaceID();
 
 		/// <summary>
@@ -334,16 +334,16 @@ namespace MIDENIA
 		/// not defined by this signature.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809489)]
+		[System.Runtime.InteropServices.DispId(1610809489)]
 		short SetWorkspaceID([System.Runtime.InteropServices.In()] short newValue);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809490)]
+		[System.Runtime.InteropServices.DispId(1610809490)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetWorkspaceTree();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809491)]
+		[System.Runtime.InteropServices.DispId(1610809491)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetWorkspaceName();
 
@@ -353,11 +353,11 @@ namespace MIDENIA
 		/// </summary>
 		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809492)]
+		[System.Runtime.InteropServices.DispId(1610809492)]
 		bool ConvertToLibnet([System.Runtime.InteropServices.In()] int lStatus, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strMessage);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809493)]
+		[System.Runtime.InteropServices.DispId(1610809493)]
 		bool IsWorkspaceReadOnly();
 
 		/// <summary>
@@ -365,34 +365,34 @@ namespace MIDENIA
 		/// Optional defines and stylesheet default to empty strings.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809513)]
+		[System.Runtime.InteropServices.DispId(1610809513)]
 		void ExecuteReportStringEx2([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string r_strReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strDefines = "", [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strStylesheet = "");
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809514)]
+		[System.Runtime.InteropServices.DispId(1610809514)]
 		void GetReportStringDetails2([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRetReport, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sReportString, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sDefines = "");
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809516)]
+		[System.Runtime.InteropServices.DispId(1610809516)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string ReadTextFile([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string v_strFilename);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809517)]
+		[System.Runtime.InteropServices.DispId(1610809517)]
 		void WriteTextFile([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string v_strFilename, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string v_strData);
 
 		/// <summary>
 		/// The path is optional and defaults to an empty string when omitted.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809518)]
+		[System.Runtime.InteropServices.DispId(1610809518)]
 		bool FileExists([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string v_strFilename, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string v_strPath = "");
 
 		/// <summary>
 		/// Both the id and the diagram name are by ref, so either may be rewritten by the callee.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.DispId((System.Int32)1610809519)]
+		[System.Runtime.InteropServices.DispId(1610809519)]
 		bool CompareWorkspace([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()] ref int lddId, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sDgmName);
 	}
 
