@@ -47,7 +47,7 @@ namespace MIDENIA
             // throws. m_ConnectionPoint then stays null and the list is not created, so a later
             // add retries the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
             // Created only after the lookup succeeds. While it exists, the add path can call Add
             // on it without a null check.
