@@ -163,16 +163,13 @@ namespace DRARALOR
 			{   
 				//combine the first 2 queries into one
 				maxpartialtables++;
-				// Regex.Replace rewrites every whole-word "from" in the first two queries,
-				// except an internal "from metadata where".
-				string newsql = Regex.Replace(queries[0].ToString(), @"\bfrom\b(?! metadata where)", 
-					" into #partial1 from ");
+				// The first two queries go into #partial1 and #partial2 as the later ones do.
+				string newsql = ReplaceFromWithInto(queries[0].ToString(), 1);
 				// The counter goes up once for each temp table made. After #partial1, #partial2
 				// and #partial3 it is 3, which numbers the next composite table.
 				maxpartialtables++;
 				formattedqueries.Add(newsql);
-				newsql = Regex.Replace(queries[1].ToString(), @"\bfrom\b(?! metadata where)", 
-					" into #partial2 from ");
+				newsql = ReplaceFromWithInto(queries[1].ToString(), 2);
 				maxpartialtables++;
 				formattedqueries.Add(newsql);
 				string stmt =
