@@ -202,6 +202,12 @@ public class WebServiceTests : IClassFixture<WebServiceHost>
         Assert.True(DateTime.Parse(e.GetAttribute("LastAction")) >= DateTime.Parse(e.GetAttribute("Started")));
         e = (XmlElement)x.SelectSingleNode("/Sessions/Session[@SessionID='" + started + "']");
         Assert.Equal(new[] { "bob", "SAServerStarted", "" }, new[] { e.GetAttribute("User"), e.GetAttribute("State"), e.GetAttribute("Encyclopedia") });
+        // only the holder of a session sees the list
+        var r = Call(h, "GetSessions", "");
+        Assert.Equal(new[] { "-1", "Missing session id.", "" }, new[] { r.Error.ToString(), r.Msg, r.Output });
+        r = Call(h, "GetSessions", "x");
+        Assert.Equal(new[] { "-1", "" }, new[] { r.Error.ToString(), r.Output });
+        Assert.StartsWith("Session not found: ", r.Msg);
     }
 
     [Fact]

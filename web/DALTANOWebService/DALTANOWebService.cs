@@ -652,7 +652,7 @@ public class DALTANOWebService : WebService
 		System.Collections.IEnumerator enumerator = default(System.Collections.IEnumerator);
 
 		SAWSResult oResult = new SAWSResult();
-		SessionState oSessionState;
+		SessionState oSessionState = null;
 
 		XmlDocument oXMLDOM;
 		XmlElement oElem;
@@ -692,6 +692,13 @@ public class DALTANOWebService : WebService
 			oResult.sErrorMsg = strGetResourceString("SAWS_NoSessionsfound");
 			return oResult;
 		}
+
+		// only the holder of a session may list them
+
+		oResult = this.CheckSession(sSessionId, ref oSessionState);
+
+		if (oResult.iError != 0)
+			return oResult;
 
 		// build xml data
 
